@@ -1,0 +1,489 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+namespace WindowsApplication5
+{
+	/// <summary>
+
+	/// メイン
+
+	/// </summary>
+
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+		static Form1()
+		{
+			#region "　■　■　■　■　■　設定ファイルの項目　■　■　■　■　■　"
+			title_name = "地理卓\u3000Ver1.0";				// 起動時ファイル名 ;1
+			// Application.StartupPath has no trailing backslash, so names appended to exe_path
+			// carry their own leading one. The title and map image names below do not carry it.
+			exe_path = Application.StartupPath;				// フォルダパス名 ;1
+			file_ken_name = "\\ken_data.csv";				// 都道府県データ ;1
+			title_time = 0;					// 起動時時間 ;1
+			title1_fname = "image\\image001.gif";				// 起動時の画像１ ;1
+			title2_fname = "image\\image002.gif";				// 起動時の画像２ ;1
+			title3_fname = "image\\japan_t.gif";				// 起動時の画像３ ;1
+			titleb_fname = "\\image\\back_color.jpg";				// 起動時の背景 ;1
+			map1_fname = "image\\map1.gif";				// メインの画像１ ;1
+			map2_fname = "image\\map2.gif";				// メインの画像２ ;1
+			map3_fname = "image\\map3.gif";				// メインの画像３ ;1
+			map_type = 0;						// メインの風景 ;1
+			map_bai = 0;						// メインの倍率 ;1
+			tb_point = 0;						// メインの現在県 ;1
+			// 1F leaves the display unscaled.
+			bairitu = 1F;				// 表示倍率
+			font_color = "";				// 文字色
+			font_name = "";					// フォント名
+			cur_pointer = 0;					// カーソル種類
+
+			#endregion
+
+			#region "　■　■　■　■　■　情報管理テーブル　■　■　■　■　■　"
+			op_file = true;				// 起動ファイル有効 ;1
+			op_title = true;				// 起動タイトル有効 ;1
+			op_time = true;				// 起動時間有効 ;1
+			end_file = true;				// 終了画像有効 ;1
+			end_time = true;				// 終了時間有効 ;1
+			ken_backfile = true;			// 背景画像ファイル
+			ken_filename = "\\image\\back_color.jpg";				// 背景の画像ファイル
+			ken_backcolor1 = -128;			// 背景色１
+			ken_backcolor2 = -32704;			// 背景色２
+			ken_backtype = 5;				// 背景グラデーション
+			KenVirtualSize = false;				// 背景仮想
+			try_backfile = false;			// 背景画像ファイル
+			try_filename = "\\image\\back_color.jpg";				// 背景の画像ファイル
+			try_backcolor1 = -8323200;		// 背景色１
+			try_backcolor2 = -8323073;		// 背景色２
+			try_backtype = 5;				// 背景グラデーション
+			TryVirtualSize = false;				// 背景仮想
+			// Index 0 holds the label for twelve, 1 to 11 follow in order, and the last two
+			// entries are empty. The Roman and kanji tables below keep the same 14-entry layout.
+			time_countA = new string[]{"12","１","２","３","４","５",
+															"６","７","８","９","10","11","",""};
+			time_countR = new string[] {"XII","Ⅰ","Ⅱ","Ⅲ","Ⅳ","Ⅴ","Ⅵ",
+															"Ⅶ","Ⅷ","Ⅸ","Ⅹ","XI","",""};
+			time_countK = new string[] {"+=","一","二","三","四","五","六","七",
+															"八","九","十","+-","",""};
+			clock_filename = "\\clock.dat"; // 時計の設定ファイル
+			degital_weekcolor = -16744448;	// 曜日の色
+			degital_satcolor = -16776961;	// 土曜日の色
+			degital_suncolor = -65536;		// 日曜日の色
+			font_dayname = "ＭＳ ゴシック";				// 日のフォント名
+			degital_timecolor1 = -32513;		// 時刻の色
+			degital_timecolor2 = -65536;		// 秒刻みの色
+			font_timename = "ＭＳ ゴシック";				// 時刻のフォント名
+			degital_ampm = false;			// 1225AM
+			analog_hourcolor = -65536;		// 長針の色
+			analog_mincolor = -16776961;		// 短針の色
+			analog_seccolor = -16744448;		// 秒針の色
+			analog_wakucolor = -8388608;		// 目盛りの色
+			analog_wakusize = 4;				// 目盛りの大きさ
+			analog_hari = 0;					// 針の形状
+			analog_type = 0;					// 数字の形状
+			analog_mojicolor = -16777216;		// 数字の色
+			degital_backfile = true;		// 背景画像ファイル
+			degital_filename = "\\image\\back_color.jpg";			// 背景の画像ファイル
+			degital_backcolor1 = -65536;		// 背景色１
+			degital_backcolor2 = -16711808;	// 背景色２
+			degital_backtype = 0;			// 背景グラデーション
+			degital_kage = true;			// 文字の影
+			degital_kagesize = 2;			// 影の大きさ
+			degital_vir = false;			// 背景仮想
+			analog_backfile = true;			// 背景画像ファイル
+			analog_filename = "\\image\\clock.jpg";			// 背景の画像ファイル
+			analog_backcolor1 = -16744193;		// 背景色１
+			analog_backcolor2 = -1674444;	// 背景色２
+			analog_backtype = 0;				// 背景グラデーション
+			analog_kage = true;				// 文字の影
+			analog_kagesize = 3;				// 影の大きさ
+			analog_vir = true;				// 背景仮想
+			#endregion
+
+			#region "　■　■　■　■　■　試技管理テーブル　■　■　■　■　■　"
+			modetype = 1;				// 課題タイプ
+			timer_type = 0;					// カウンタ起動用
+			try_questring = new string[] {"県庁所在地","県花・県木・県鳥",
+																  "県の特産・名所","県旗・県章",
+																  "地形","地形の回転","ランダム"};
+			try_level = 0;					// 難易度
+			try_map = 0;						// 試技マップ
+			tyr_questype = 0;				// 試技課題
+			try_quessu = 20;				// 出題数
+			try_quesbo = 1;				// 配点
+			try_fuseisu = 5;				// 負の枚数
+			try_fuseibo = 0;				// 負の点数
+			tyr_quesduel = true;		// 重複出題
+			tyr_chack = false;			// テスト用
+			// 47 matches the number of prefectures.
+			try_all = 47;				// 試技マップ問題数
+			try_mondailevel = 0;				// 選択課題
+			try_que = 0;						// 系統ﾚﾍﾞﾙ
+			try_ansu = 0;					// 解答数
+			try_ans = "";					// 解答
+			try_ansnamber = 0;				// 解答番号
+			try_ti = 0d;					// 解答時間
+			try_tikeikai = 0;				// 解答時間継
+			level_name = "";			// 課題名 1
+			level_name1 = "";			// 課題名２
+			ranku_life = 0;					//ランキング模擬戦 文字数制限
+			ken_chak = true;			// 途中中止
+			#endregion
+
+			#region "　■　■　■　■　■　ゲーム管理テーブル　■　■　■　■　■　"
+			send_chak = 0;					// 出題済みﾁｪｯｸ
+			toushi = 80;					// 持ち試技
+			tou_chack = 0;					// 闘志判定
+			color1 = -65536;				// 決勝色１
+			color2 = -8388353;			// 決勝色２
+			color_type = 6;				// 決勝グラデーション
+			#endregion
+
+			#region "　■　■　■　■　■　利用者管理テーブル　■　■　■　■　■　"
+			user_name = "guest";		// 利用者名
+			user_id = "登録なし";		// 利用者ID
+			user_chack = -1;				// 利用者状態
+			file_name = "\\user.dat";	// 利用者記録
+			seiseki_name = "\\seiseki.dat";	// 個人記録
+			#endregion
+
+			#region ■■ 県データ（都道府県.csv）
+			ken_name = "";			// 日本地名
+			ken_view = "";			// 観光地名
+			// Each record is five strings: a name, then two corner points x1, y1, x2, y2, with x1
+			// < x2 and y1 < y2 in every row. Later rows repeat サロマ湖 with the same box.
+			tikei_data = new string[]{ "サロマ湖", "291", "35", "298", "42",
+															"摩周湖", "309", "48", "314", "55",
+															"阿寒湖", "304", "55", "310", "59",
+															"支笏湖", "255", "68", "259", "72",
+															"洞爺湖", "239", "74", "245", "79",
+															"十和田湖", "235", "129", "240", "133",
+															"八郎潟", "222", "139", "227", "142",
+															"田沢湖", "234", "142", "238", "146",
+															"猪苗代湖", "224", "198", "229", "202",
+															"霞ヶ浦", "227", "226", "231", "233",
+															"富士五湖", "197", "244", "202", "247",
+															"芦ノ湖", "201", "254", "205", "258",
+															"諏訪湖", "184", "231", "189", "235",
+															"浜名湖", "174", "264", "179", "269",
+															"琵琶湖", "143", "247", "152", "257",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"サロマ湖", "295", "35", "298", "42",
+															"", "0", "0", "1", "1"};
+			// Same five-string layout. A prefecture drawn as several boxes has one record per box;
+			// 群馬県, for example, has three. Records are not grouped by name: 東京都 and 福井県 each
+			// appear twice, far apart.
+			ken_data = new string[]{ "北海道", "240", "3", "333", "95",
+															"北海道", "206", "50", "246", "100",
+															"青森県", "216", "100", "255", "126",
+															"秋田県", "215", "126", "237", "164",
+															"岩手県", "237", "126", "262", "164",
+															"山形県", "212", "164", "233", "175",
+															"山形県", "216", "175", "233", "191",
+															"宮城県", "233", "164", "254", "191",
+															"福島県", "216", "191", "244", "210",
+															"福島県", "206", "198", "244", "210",
+															"茨城県", "223", "210", "242", "238",
+															"茨城県", "220", "228", "235", "238",
+															"栃木県", "210", "210", "226", "228",
+															"群馬県", "206", "208", "211", "228",
+															"群馬県", "192", "217", "220", "228",
+															"群馬県", "196", "228", "204", "232",
+															"埼玉県", "199", "228", "220", "238",
+															"千葉県", "220", "238", "243", "264",
+															"東京都", "199", "238", "220", "245",
+															"神奈川県", "205", "245", "220", "255",
+															"山梨県", "189", "237", "205", "251",
+															"新潟県", "180", "197", "206", "217",
+															"新潟県", "185", "175", "233", "198",
+															"石川県", "158", "194", "172", "214",
+															"石川県", "149", "213", "161", "231",
+															"富山県", "161", "211", "180", "228",
+															"静岡県", "177", "250", "207", "268",
+															"東京都", "207", "265", "222", "324",
+															"長野県", "173", "214", "200", "250",
+															"愛知県", "158", "251", "177", "269",
+															"岐阜県", "161", "224", "177", "252",
+															"岐阜県", "151", "241", "165", "253",
+															"三重県", "153", "252", "164", "278",
+															"三重県", "147", "263", "164", "282",
+															"三重県", "144", "282", "151", "289",
+															"奈良県", "140", "266", "147", "284",
+															"福井県", "145", "229", "162", "241",
+															"滋賀県", "144", "245", "154", "263",
+															"福井県", "137", "241", "151", "250",
+															"大阪府", "132", "261", "140", "276",
+															"和歌山県", "127", "274", "147", "296",
+															"兵庫県", "117", "254", "133", "278",
+															"兵庫県", "114", "241", "127", "254",
+															"京都府", "126", "238", "148", "266",
+															"鳥取県", "94", "243", "116", "253",
+															"岡山県", "94", "253", "118", "275",
+															"広島県", "82", "257", "95", "280",
+															"広島県", "71", "264", "84", "280",
+															"島根県", "83", "225", "97", "237",
+															"島根県", "78", "245", "95", "258",
+															"島根県", "69", "256", "83", "265",
+															"島根県", "62", "262", "73", "274",
+															"山口県", "48", "270", "74", "286",
+															"山口県", "60", "278", "81", "288",
+															"香川県", "100", "274", "118", "280",
+															"徳島県", "104", "278", "127", "290",
+															"愛媛県", "80", "273", "104", "287",
+															"愛媛県", "68", "286", "84", "305",
+															"愛媛県", "80", "283", "91", "295",
+															"高知県", "92", "282", "121", "301",
+															"高知県", "76", "282", "95", "313",
+															"福岡県", "32", "284", "56", "295",
+															"福岡県", "38", "295", "49", "303",
+															"佐賀県", "28", "293", "39", "305",
+															"長崎県", "3", "297", "39", "318",
+															"長崎県", "14", "266", "29", "292",
+															"熊本県", "30", "301", "53", "328",
+															"大分県", "45", "286", "76", "311",
+															"宮崎県", "49", "309", "70", "327",
+															"宮崎県", "49", "327", "64", "346",
+															"鹿児島県", "20", "327", "53", "373",
+															"沖縄県", "11", "78", "70", "146",
+															"", "0", "0", "1", "1"};
+			#endregion
+		}
+
+	}
+
+	/// <summary>
+
+	/// 都道府県データ表示
+
+	/// </summary>
+
+	public class Form14 : System.Windows.Forms.Form
+	{
+        /// <summary>
+        /// Static, so each new Form14 overwrites the name for any instance already open; set_ken
+        /// reads it only once, at Load.
+        /// </summary>
+        private static string kenname;
+        private PictureBox pictureBox1;
+		private Label label6;
+
+		private System.ComponentModel.Container components = null;
+
+
+
+        public Form14(string type)
+        {
+            kenname = type;
+			InitializeComponent();
+                // Set after InitializeComponent so the form stays above all windows that are not
+                // topmost.
+                base.TopMost = true;
+        }
+
+        protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if ( components != null )
+				{
+ 					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+//---------------------------------------------------------------------------
+
+		#region Windows Form Designer generated code
+
+		private void InitializeComponent(){
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form14));
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Location = new System.Drawing.Point(24, 16);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(384, 408);
+            this.pictureBox1.TabIndex = 1;
+            this.pictureBox1.TabStop = false;
+            // 
+            // label6
+            // 
+            this.label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label6.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.label6.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+            this.label6.Image = ((System.Drawing.Image)(resources.GetObject("label6.Image")));
+            this.label6.Location = new System.Drawing.Point(312, 392);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(88, 24);
+            this.label6.TabIndex = 21;
+            this.label6.Text = "閉じる";
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label6.Click += new System.EventHandler(this.label6_Click);
+            // 
+            // Form14
+            // 
+            this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
+            this.ClientSize = new System.Drawing.Size(424, 430);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.pictureBox1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Form14";
+            this.Text = "都道府県データ";
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Form14_KeyPress);
+            this.Load += new System.EventHandler(this.Form14_Load);
+            this.ResumeLayout(false);
+
+		}
+
+		#endregion
+
+		//---------------------------------------------------------------------------
+
+		private void Form14_Load(object sender, System.EventArgs e){
+            // Centres the form on the primary screen's working area. With an area 1040 high and a
+            // form 460 high, Top is (1040 - 460) / 2 = 290.
+            this.Top = (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2;
+            this.Left = (Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2;
+            set_ken();
+		}
+
+		private void set_ken() {
+            string path = Application.StartupPath;
+            // 地形表示
+            pictureBox1.BackgroundImage = null;
+            pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
+            // The first call uses style 0 and starts a fresh bitmap; every later call uses 1 and
+            // draws onto it. Each label is drawn twice, and the DimGray copy sits one pixel right
+            // or down so it shows as a shadow under the main colour.
+            print_string("[" + kenname + "]", 121, 1, "DimGray", 18, 0);
+            print_string("[" + kenname + "]", 120, 0, "Fcolor", 18, 1);
+            // Take the Graphics only after the first print_string call. Style 0 replaces
+            // pictureBox1.Image, so a Graphics made earlier would draw onto the discarded bitmap.
+            Graphics g1 = Graphics.FromImage(pictureBox1.Image);
+            g1.ResetTransform();
+            g1.ScaleTransform(1F, 1F);
+            // File names are built from the prefecture name. Image.FromFile throws if the gif is
+            // missing, so each prefecture needs its outline, flag and emblem files, and Tokyo also
+            // needs its symbol file.
+            g1.DrawImage(Image.FromFile(path + "\\image\\都道府県地形\\" + kenname + ".gif"), 10, 0);
+            g1.DrawImage(Image.FromFile(path + "\\image\\都道府県旗\\" + kenname + "_県旗.gif"), 10, 120, 90, 60);
+            g1.DrawImage(Image.FromFile(path + "\\image\\都道府県章\\" + kenname + "_県章.gif"), 25, 215, 60, 60);
+
+            print_string("[県旗]", 31, 186, "DimGray", 10, 1);
+            print_string("[県旗]", 30, 185, "Fcolor", 10, 1);
+            print_string("[県章]", 32, 281, "DimGray", 10, 1);
+            print_string("[県章]", 30, 280, "Fcolor", 10, 1);
+            if (kenname == "東京都")
+            {
+                g1.DrawImage(Image.FromFile(path + "\\image\\都道府県旗\\" + kenname + "シンボル.gif"), 10, 310, 90, 60);
+                print_string("[都のシンボル]", 5, 376, "DimGray", 10, 1);
+                print_string("[都のシンボル]", 5, 375, "Fcolor", 10, 1);
+            }
+            else
+            {
+                // Only Tokyo draws below y = 300, so other prefectures shrink the box to 300
+                // pixels. The bitmap keeps its 408-pixel height and the lower part is simply not
+                // shown.
+                pictureBox1.Height = 300;
+            }
+
+            // 都道府県データ表示
+            int kennum = tb_point_set();
+            print_string("[県庁所在地]", 121, 40, "DimGray", 12, 1);
+            print_string("[県庁所在地]", 120, 40, "Fcolor", 12, 1);
+            print_string(Form1.tb_syozai[kennum], 252, 40, "DimGray", 12, 1);
+            print_string(Form1.tb_syozai[kennum], 250, 40, "Fcolor", 12, 1);
+
+            print_string("[面積]･･" + Form1.tb_menseki[kennum] + "ｋ㎡", 121, 61, "DimGray", 12, 1);
+            print_string("[面積]･･" + Form1.tb_menseki[kennum] + "ｋ㎡", 120, 60, "Fcolor", 12, 1);
+            print_string("[人口]･･" + Form1.tb_jinkou[kennum] + "万人", 121, 81, "DimGray", 12, 1);
+            print_string("[人口]･･" + Form1.tb_jinkou[kennum] + "万人", 120, 80, "Fcolor", 12, 1);
+            print_string("[県の花]", 121, 105, "DimGray", 12, 1);
+            print_string("[県の花]", 120, 105, "Fcolor", 12, 1);
+            print_string(Form1.tb_flowr[kennum], 221, 105, "DimGray", 12, 1);
+            print_string(Form1.tb_flowr[kennum], 220, 105, "Fcolor", 12, 1);
+            print_string("[県の木]", 121, 135, "DimGray", 12, 1);
+            print_string("[県の木]", 120, 135, "Fcolor", 12, 1);
+            print_string(Form1.tb_tree[kennum], 221, 135, "DimGray", 12, 1);
+            print_string(Form1.tb_tree[kennum], 220, 135, "Fcolor", 12, 1);
+            print_string("[県の鳥]", 121, 165, "DimGray", 12, 1);
+            print_string("[県の鳥]", 120, 165, "Fcolor", 12, 1);
+            print_string(Form1.tb_bird[kennum], 221, 165, "DimGray", 12, 1);
+            print_string(Form1.tb_bird[kennum], 220, 165, "Fcolor", 12, 1);
+            print_string("[県の特産]", 121, 205, "DimGray", 12, 1);
+            print_string("[県の特産]", 120, 205, "Fcolor", 12, 1);
+            print_string(Form1.tb_tokusan[kennum], 121, 225, "DimGray", 12, 1);
+            print_string(Form1.tb_tokusan[kennum], 120, 225, "Fcolor", 12, 1);
+            print_string("[県の建物・名所]", 121, 255, "DimGray", 12, 1);
+            print_string("[県の建物・名所]", 120, 255, "Fcolor", 12, 1);
+            print_string(Form1.tb_meisyo[kennum], 121, 275, "DimGray", 12, 1);
+            print_string(Form1.tb_meisyo[kennum], 120, 275, "Fcolor", 12, 1);
+		}
+
+        private void print_string(string printstr, int curx, int cury, string piccolor, int fsize, int printstyle)
+        {
+            // Style 0 drops the current image and starts an empty bitmap at the box's present
+            // size; any other value keeps drawing on the existing one.
+            if (printstyle == 0)
+            {
+                pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
+            }
+            Graphics g1 = Graphics.FromImage(pictureBox1.Image);
+            Font fnt = new Font("ＭＳ Ｐゴシック", (float)fsize, FontStyle.Bold);
+            // "Fcolor" is a marker for the user's text colour. Every value then goes through
+            // ColorTranslator.FromHtml, which takes names such as DimGray or "#RRGGBB" text.
+            if (piccolor == "Fcolor") piccolor = Form1.font_color;
+            Color fc = System.Drawing.ColorTranslator.FromHtml(piccolor);
+            SolidBrush fsb = new SolidBrush(fc);
+            g1.DrawString(printstr, fnt, fsb, curx, cury);
+        }
+        private int tb_point_set()
+        {
+            // Names are compared from index 1 to 49, so index 0 of the tables is never matched. No
+            // match returns -1, which set_ken uses as an index without checking.
+            for (int i = 1; i < 50; i++)
+            {
+                if (kenname == Form1.tb_kenmei[i]) return i;
+            }
+            return -1;
+        }
+
+        private void label6_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+        private void Form14_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            // 27 is the Escape character, so Escape closes the form just as the close label does.
+            if (e.KeyChar == (char)27)
+            {
+                this.Close();
+            }
+        }
+
+	}
+}

@@ -1,0 +1,255 @@
+using System;
+using Microsoft.VisualBasic;
+using System.Drawing;
+using System.Windows.Forms;
+using Drawing2D = System.Drawing.Drawing2D;
+
+namespace WindowsApplication5
+{
+	public partial class Form6 : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Fills the whole pic_w by pic_h area. type 0 is a flat bcolor1 fill, 1 to 4 are
+		/// two-colour linear gradients, 5 is a path gradient with bcolor1 at every corner, and any
+		/// other value uses fixed corner colours. bcolor1 and bcolor2 are packed ARGB ints.
+		/// </summary>
+		private void back_chang(Graphics grf, int type, int pic_w, int pic_h, int bcolor1, int bcolor2)
+		{
+			Color c = Color.FromArgb(bcolor1);
+			Color d = Color.FromArgb(bcolor2);
+			Rectangle rect = new Rectangle((int)0, (int)0, (int)pic_w, (int)pic_h);
+			Drawing2D.LinearGradientBrush linBrush1;
+			Drawing2D.LinearGradientBrush linBrush2;
+			Drawing2D.LinearGradientBrush linBrush3;
+			Drawing2D.LinearGradientBrush linBrush4;
+			Drawing2D.LinearGradientBrush linBrush5;
+			Drawing2D.GraphicsPath gPath6;
+			Drawing2D.PathGradientBrush pGrBrush6;
+			Drawing2D.GraphicsPath gPath7;
+			Drawing2D.PathGradientBrush pGrBrush7;
+			// With zero width or height, the LinearGradientBrush constructor throws for the linear
+			// cases.
+			switch (type)
+			{
+				case 0:
+					linBrush1 = new Drawing2D.LinearGradientBrush(rect, c, c, Drawing2D.LinearGradientMode.Vertical);
+					grf.FillRectangle(linBrush1, rect);
+					break;
+				case 1:
+					linBrush2 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.Vertical);
+					grf.FillRectangle(linBrush2, rect);
+					break;
+				case 2:
+					linBrush3 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.Horizontal);
+					grf.FillRectangle(linBrush3, rect);
+					break;
+				case 3:
+					linBrush4 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.BackwardDiagonal);
+					grf.FillRectangle(linBrush4, rect);
+					break;
+				case 4:
+					linBrush5 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.ForwardDiagonal);
+					grf.FillRectangle(linBrush5, rect);
+					break;
+				case 5:
+					gPath6 = new Drawing2D.GraphicsPath();
+
+					Point[] pnts = new Point[4];
+					ref Point reft1 = ref pnts[0];
+					reft1 = new Point((int)0, (int)0);
+					ref Point reft2 = ref pnts[1];
+					reft2 = new Point((int)pic_w, (int)0);
+					ref Point reft3 = ref pnts[2];
+					reft3 = new Point((int)pic_w, (int)pic_h);
+					ref Point reft4 = ref pnts[3];
+					reft4 = new Point((int)0, (int)pic_h);
+					gPath6.AddLines(pnts);
+					// The path brush's centre colour is left at its default, so only the corners
+					// get the colours set below.
+					pGrBrush6 = new Drawing2D.PathGradientBrush(gPath6);
+					Drawing2D.PathGradientBrush reftpGrBrush6 = pGrBrush6;
+					Color[] colors6 = new Color[4];
+					colors6[0] = c;
+					colors6[1] = c;
+					colors6[2] = c;
+					colors6[3] = c;
+					reftpGrBrush6.SurroundColors = colors6;
+					grf.FillPath(pGrBrush6, gPath6);
+					break;
+				default:
+					gPath7 = new Drawing2D.GraphicsPath();
+
+					Point[] pnts2 = new Point[4];
+					ref Point reft5 = ref pnts2[0];
+					reft5 = new Point((int)0, (int)0);
+					ref Point reft6 = ref pnts2[1];
+					reft6 = new Point((int)pic_w, (int)0);
+					ref Point reft7 = ref pnts2[2];
+					reft7 = new Point((int)pic_w, (int)pic_h);
+					ref Point reft8 = ref pnts2[3];
+					reft8 = new Point((int)0, (int)pic_h);
+					gPath7.AddLines(pnts2);
+					pGrBrush7 = new Drawing2D.PathGradientBrush(gPath7);
+					Drawing2D.PathGradientBrush reftpGrBrush7 = pGrBrush7;
+					Color[] colors7 = new Color[4];
+					// Corner colours go clockwise from top-left: magenta, yellow, red, blue.
+					ref Color reftcolors7 = ref colors7[0];
+					reftcolors7 = Color.Magenta;
+					ref Color reftcolors8 = ref colors7[1];
+					reftcolors8 = Color.Yellow;
+					ref Color reftcolors9 = ref colors7[2];
+					reftcolors9 = Color.Red;
+					ref Color reftcolors10 = ref colors7[3];
+					reftcolors10 = Color.Blue;
+					reftpGrBrush7.SurroundColors = colors7;
+					grf.FillPath(pGrBrush7, gPath7);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Each file radio button turns its file options on and the matching groupBox off, so only
+		/// one kind of source can be edited. After that, both previews are redrawn into new bitmaps
+		/// the size of their picture boxes.
+		/// </summary>
+		private void timer_pre()
+		{
+			if (radioButton_afile.Checked)
+			{
+				checkBox_analogvir.Enabled = true;
+				label_afile.Enabled = true;
+				textBox_afile.Enabled = true;
+				groupBox6.Enabled = false;
+			}
+			else
+			{
+				checkBox_analogvir.Enabled = false;
+				label_afile.Enabled = false;
+				textBox_afile.Enabled = false;
+				groupBox6.Enabled = true;
+			}
+			if (radioButton_dfile.Checked)
+			{
+				checkBox_degitalvir.Enabled = true;
+				label_dfile.Enabled = true;
+				textBox_dfile.Enabled = true;
+				groupBox5.Enabled = false;
+			}
+			else
+			{
+				checkBox_degitalvir.Enabled = false;
+				label_dfile.Enabled = false;
+				textBox_dfile.Enabled = false;
+				groupBox5.Enabled = true;
+			}
+			pictureBox_degitalchk.Image = new Bitmap(pictureBox_degitalchk.Width, pictureBox_degitalchk.Height);
+			//使用するフォントのサイズ、デザインによって位置が異なるので注意
+			degitalClock(Graphics.FromImage(pictureBox_degitalchk.Image));
+
+			pictureBox_analogchk.Image = new Bitmap(pictureBox_analogchk.Width, pictureBox_analogchk.Height);
+			DrawClock(Graphics.FromImage(pictureBox_analogchk.Image));
+
+		}
+
+		public void degitalClock(Graphics g)
+		{
+			string strdayofweek;
+			string date;
+			string strdate;
+			int index;
+			int length;
+			string strtime0;
+			int time0;
+			strdayofweek = DateAndTime.Now.ToString("dddd");
+			date = DateAndTime.Now.ToLongDateString()+" ("+ strdayofweek+")";
+			strdate = DateAndTime.Now.ToLongTimeString();
+
+			if (checkBox_degitalampm.Checked)
+			{
+				index = strdate.IndexOf(":");
+				length = strdate.Length;
+				strtime0 = strdate.Substring(0, index);
+				// Takes the text before the first ':' as the hour and subtracts 12, so it assumes
+				// ToLongTimeString gives a 24-hour time with the hour first. Example: "15:04:09"
+				// gives 3, shown as "PM 3:04:09"; "12:30:00" gives 0, shown as "PM 0:30:00". If
+				// the culture's format has no leading number, int.Parse throws.
+				time0 = int.Parse(strtime0) - 12;
+				if (time0 >= 0)
+				{
+					strdate = "PM "+ time0+ strdate.Substring(index, length - index);
+				}
+				else
+				{
+					// Morning times keep the original text, so "09:15:00" becomes "AM 09:15:00",
+					// with no zero stripped.
+					strdate = "AM " + strdate;
+				}
+			}
+			else
+			{
+				// Two spaces stand in for the AM/PM prefix, so the time text starts with padding
+				// either way.
+				strdate = "  " + strdate;
+			}
+
+			label_timepre.Text=strdate;
+			//描画は[GDI+ g.DrawString]メソッドを使用します
+			//描画するには描画するフォントの宣言が必要なので
+			//基本的に下記のように記述することで文字列で好きなフォントやスタイルで描画できます。
+			//フォントのサイズで表示位置は変更になりますので注意
+			//文字列の表示はStringFormatでいろいろ設定できます。「表示の中心はここ」「中心に寄せる」などです。
+			int dy;
+			int dm;
+			int tx;
+			int ty;
+
+			dy = 10;           //日付X座標
+			dm = 20;            //日付Y座標
+			tx = 20;            //時刻X座標
+			ty = 50;            //時刻Y座標
+			Font fontday = new Font(label_fontday.Text, (int)22, FontStyle.Bold);			
+			Font fonttime = new Font(label_fonttime.Text, (int)45, FontStyle.Bold);
+
+
+			if (checkBox_dkage.Checked)
+			{
+				//シャドウの表示をします
+				SolidBrush grayBrush = new SolidBrush(System.Drawing.ColorTranslator.FromHtml("Gray"));	
+				//グレーでシャドウ
+				g.DrawString(date, fontday, grayBrush, dy + (int)(numericUpDown_dkagesize.Value/2), dm + (int)(numericUpDown_dkagesize.Value / 2));
+				//グレーでシャドウ
+				g.DrawString(strdate, fonttime, grayBrush, tx + (int)(numericUpDown_dkagesize.Value), ty + (int)(numericUpDown_dkagesize.Value));
+			}
+
+			// The match is against Japanese weekday names, so the Sunday and Saturday colours
+			// apply only when "dddd" gives those names in the current culture. Any other name uses
+			// the weekday colour.
+			switch (strdayofweek)
+			{
+				case "日曜日":
+					SolidBrush sun = new SolidBrush(pictureBox_sun.BackColor);                    //添付、【SOLIBRUSH】を使います
+					g.DrawString(date, fontday, sun, dy, dm);                         //日曜の色
+					break;
+				case "土曜日":
+					SolidBrush sat = new SolidBrush(pictureBox_sat.BackColor);                    //添付、【SOLIBRUSH】を使います
+					g.DrawString(date, fontday, sat, dy, dm);                         //土曜の色
+					break;
+				default:
+					SolidBrush week = new SolidBrush(pictureBox_week.BackColor);                     //添付、【SOLIBRUSH】を使います
+					g.DrawString(date, fontday, week, dy, dm);                        //それ以外の色
+					break;
+			}
+			double wax0 = 45;
+			// Gradient height 45 * 1.25 = 56.25, cut to 56 by the int cast. The brush tiles every
+			// 56 pixels from y = 0, but the time is drawn from y = 50, so the colour bands do not
+			// line up with the text top.
+			double wax = wax0 * 1.25;
+			Color back1 = pictureBox_time1.BackColor;               //時間のグラデーションの左
+			Color back2 = pictureBox_time2.BackColor;               //時間のグラデーションの右
+			Rectangle tirect = new Rectangle((int)0, (int)0, (int)wax, (int)wax);
+			Drawing2D.LinearGradientBrush tibrush = new Drawing2D.LinearGradientBrush(tirect, back1, back2, Drawing2D.LinearGradientMode.Vertical);
+			g.DrawString(strdate, fonttime, tibrush, tx, ty);                     //時間のカラー指定を反映
+		}
+		
+	}
+}
