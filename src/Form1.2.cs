@@ -682,15 +682,15 @@ namespace WindowsApplication5
 				form.ShowDialog();
 				form.Dispose();
 			}
-			// The clock background refresh runs only in clock mode (2). In every other mode the
-			// beep and warning text appear, even after the dialog has run.
+			// The clock background refresh runs only in clock mode (2). The beep and warning text
+			// appear only in training and ranking (1 and 3), where the dialog did not run.
 			if (Form1.modetype == 2)
 			{
 				this.back_set();
 				this.pictureBox1.BackgroundImage = this.pictureBox_degitalback.Image;
 				this.pictureBox3.BackgroundImage = this.pictureBox_analogback.Image;
 			}
-			else
+			else if (Form1.modetype == 1 || Form1.modetype == 3)
 			{
 				Form1.Beep();
 				this.statusBarPanel1.Text = "　トレーニング・ランキング中は時計の設定はできません";
@@ -714,7 +714,7 @@ namespace WindowsApplication5
 			{
 				this.pictureBox3.BackgroundImage = this.pictureBox_analogback.Image;
 			}
-			else
+			else if (Form1.modetype == 1 || Form1.modetype == 3)
 			{
 				Form1.Beep();
 				this.statusBarPanel1.Text = "　時計表示・トレーニング・中は都道府県データの表示はできません";

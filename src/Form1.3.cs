@@ -388,22 +388,22 @@ namespace WindowsApplication5
 			if(success>=90){
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-11184641);
 				gr.DrawImage(this.pictureBox_sp1.Image,10,30);
-				PlaySound(exe_path+@"\end1.wav",0,1);
+				PlaySound(exe_path+@"/end1.wav",0,1);
 			}
 			else if(success>=70){
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-16711808);
 				gr.DrawImage(this.pictureBox_sp2.Image,10,30);
-				PlaySound(exe_path+@"\end2.wav",0,1);
+				PlaySound(exe_path+@"/end2.wav",0,1);
 			}
 			else if(success>=35){
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-128);
 				gr.DrawImage(this.pictureBox_sp3.Image,10,30);
-				PlaySound(exe_path+@"\end3.wav",0,1);
+				PlaySound(exe_path+@"/end3.wav",0,1);
 			}
 			else{
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-32513);
 				gr.DrawImage(this.pictureBox_sp4.Image,10,30);
-				PlaySound(exe_path+@"\end4.wav",0,1);
+				PlaySound(exe_path+@"/end4.wav",0,1);
 			}
 			printbrush_string(level_name+"のトレーニング",21,2,"Crimson","Brown",13,1);
 			printbrush_string(level_name+"のトレーニング",20,1,"Fuchsia","DarkOrchid",13,1);
@@ -555,8 +555,8 @@ namespace WindowsApplication5
 					gr.ScaleTransform(1,1);
 					// The image paths are built from the prefecture name, so each flag, emblem and
 					// shape file must be named exactly as in tb_kenmei.
-					gr.DrawImage(System.Drawing.Image.FromFile(exe_path+@"\image\都道府県旗\"+stac+"_県旗.gif"),10,33,90,60);
-					gr.DrawImage(System.Drawing.Image.FromFile(exe_path+@"\image\都道府県章\"+stac+"_県章.gif"),225,32,60,60);
+					gr.DrawImage(System.Drawing.Image.FromFile(exe_path+@"/image/都道府県旗/"+stac+"_県旗.gif"),10,33,90,60);
+					gr.DrawImage(System.Drawing.Image.FromFile(exe_path+@"/image/都道府県章/"+stac+"_県章.gif"),225,32,60,60);
 					printbrush_string("[県旗]",111,76,"DimGray","Gainsboro",14,1);
 					printbrush_string("[県旗]",110,75,"Black","Blue",14,1);
 					printbrush_string("[県章]",301,76,"DimGray","Gainsboro",14,1);
@@ -567,14 +567,14 @@ namespace WindowsApplication5
 				case 4://地図データー
 					gr.ResetTransform();
 					gr.ScaleTransform(1,1);
-					gr.DrawImage(System.Drawing.Image.FromFile(exe_path+@"\image\都道府県地形\"+stac+".gif"),10,30,80,80);
+					gr.DrawImage(System.Drawing.Image.FromFile(exe_path+@"/image/都道府県地形/"+stac+".gif"),10,30,80,80);
 					printbrush_string("はどこの都道府県の形ですか？",120,58,"DimGray","Gainsboro",14,1);
 					printbrush_string("はどこの都道府県の形ですか？",120,57,"Black","Blue",14,1);
 					break;
 				case 5://回転画像
 					// The rotation is applied to a copy loaded from disk and stored in
 					// pictureBox_tikeikai before it is drawn scaled to 80x80.
-					buffer=new System.Drawing.Bitmap(exe_path+@"\image\都道府県地形\"+stac+".gif");
+					buffer=new System.Drawing.Bitmap(exe_path+@"/image/都道府県地形/"+stac+".gif");
 					if(kaiten==1){
 						buffer.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipNone);
 					}
@@ -607,6 +607,155 @@ namespace WindowsApplication5
 			DateTime start = DateTime.Now;
 			do{
 			}while( DateTime.Now < start.AddTicks( 1000000*System.Convert.ToInt32(secd) ) );
+		}
+
+		/// ---------------------------------------------------
+		///   モードの切り替え
+		///   -1:タイトル 0:検索 1:トレーニング 2:時計 3:ランキング
+		/// ---------------------------------------------------
+		private void mode_chage(int mode){
+			// トレーニング・ランキングは問題の選択（Form3）で開始が選ばれた時だけ切り替える
+			if(mode==1||mode==3){
+				tyr_chack=false;
+				Form3 form=new Form3();
+				form.ShowDialog();
+				form.Dispose();
+				if(tyr_chack==false){
+					return;
+				}
+			}
+			// 前のモードで動いていたものを止める
+			timer1.Enabled=false;
+			timer2.Enabled=false;
+			timer4.Enabled=false;
+			// 時計・途中でやめたトレーニングの表示を消す（タイトルと成績は残す）
+			if(modetype==1||modetype==2||modetype==3){
+				pictureBox1.Image=new Bitmap(pictureBox1.Width,pictureBox1.Height);
+			}
+			pictureBox3.BackgroundImage=null;
+			switch(mode){
+				case -1://タイトル
+					modetype=-1;
+					title_time=0;
+					timer4.Enabled=true;
+					break;
+				case 0://検索
+					modetype=0;
+					back_set_ken();
+					pictureBox1.BackgroundImage=pictureBox_kenback.Image;
+					groupBox1.Enabled=true;
+					groupBox2.Enabled=true;
+					label4.Enabled=true;
+					label_init(map_type,map_bai);
+					map_change();
+					break;
+				case 1://トレーニング
+				case 3://ランキング
+					modetype=mode;
+					back_set_try();
+					pictureBox1.BackgroundImage=pictureBox_tryback.Image;
+					// 地図の種類・倍率は変えられず、答えになる都道府県名も出さない
+					groupBox1.Enabled=false;
+					groupBox2.Enabled=false;
+					label4.Enabled=false;
+					label4.Text="";
+					label_init(map_type,map_bai);
+					map_change();
+					try_tblken=new string[try_all+1];
+					QueryPerformanceFrequency(ref freq);
+					QueryPerformanceCounter(ref time1);
+					try_start();
+					try_qus(try_level,try_que,tyr_quesduel);
+					try_queset("");
+					break;
+				case 2://時計
+					modetype=2;
+					timer1.Enabled=true;
+					back_set();
+					pictureBox1.BackgroundImage=pictureBox_degitalback.Image;
+					pictureBox3.BackgroundImage=pictureBox_analogback.Image;
+					break;
+			}
+		}
+
+		/// ---------------------------------------------------
+		///   地図のクリック
+		///   検索では都道府県データを表示、トレーニング・ランキングでは解答
+		/// ---------------------------------------------------
+		private void pictureBox3_Click(object sender, System.EventArgs e)
+		{
+			// 都道府県のない所のクリックは何もしない
+			if(ken_name==""){
+				return;
+			}
+			if(modetype==0){
+				ken_view=ken_name;
+				kendata_set();
+			}
+			else if(modetype==1||modetype==3){
+				try_kaito();
+			}
+		}
+
+		/// ---------------------------------------------------
+		///   解答の判定と次の問題
+		/// ---------------------------------------------------
+		private void try_kaito(){
+			if(ken_name==try_ans){
+				set_sound(1);
+				try_ansu++;
+				try_queset("○");
+			}
+			else{
+				set_sound(2);
+				if(tyr_questype==1){
+					ranku_life--;
+				}
+				try_queset("×");
+			}
+			// ○×をすぐに描いて少し見せる
+			pictureBox1.Refresh();
+			WaitSec(5);
+			bool owari;
+			if(tyr_questype==0){
+				owari=try_que>=try_quessu;
+			}
+			else{
+				owari=ranku_life<=0;
+			}
+			// 重複なしでは全部の都道府県を出題したら終わり
+			if(tyr_quesduel&&try_que>=try_all){
+				owari=true;
+			}
+			if(owari){
+				try_end();
+				return;
+			}
+			try_que++;
+			try_qus(try_level,try_que,tyr_quesduel);
+			try_queset("");
+		}
+
+		/// ---------------------------------------------------
+		///   トレーニングの終了と成績の記録
+		/// ---------------------------------------------------
+		private void try_end(){
+			timer2.Enabled=false;
+			QueryPerformanceCounter(ref time2);
+			syoyou_time=(time2-time1)/(double)freq;
+			seiseki_ques[try_level]+=try_que;
+			seiseki_ok[try_level]+=try_ansu;
+			seiseki_time[try_level]+=(long)syoyou_time;
+			try_anser();
+		}
+
+		/// ---------------------------------------------------
+		///   トレーニングの解答時間（秒）
+		/// ---------------------------------------------------
+		private void timer2_Tick(object sender, System.EventArgs e)
+		{
+			try_ti+=timer2.Interval/1000.0;
+			statusBarPanel2.Text="　"+try_ti.ToString("f0")+"秒";
 		}
 
 		/// ---------------------------------------------------

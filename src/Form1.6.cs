@@ -18,18 +18,18 @@ namespace WindowsApplication5
 		{
 			#region "　■　■　■　■　■　設定ファイルの項目　■　■　■　■　■　"
 			title_name = "地理卓\u3000Ver1.0";				// 起動時ファイル名 ;1
-			// Application.StartupPath has no trailing backslash, so names appended to exe_path
+			// Application.StartupPath has no trailing separator, so names appended to exe_path
 			// carry their own leading one. The title and map image names below do not carry it.
 			exe_path = Application.StartupPath;				// フォルダパス名 ;1
-			file_ken_name = "\\ken_data.csv";				// 都道府県データ ;1
+			file_ken_name = "/ken_data.csv";				// 都道府県データ ;1
 			title_time = 0;					// 起動時時間 ;1
-			title1_fname = "image\\image001.gif";				// 起動時の画像１ ;1
-			title2_fname = "image\\image002.gif";				// 起動時の画像２ ;1
-			title3_fname = "image\\japan_t.gif";				// 起動時の画像３ ;1
-			titleb_fname = "\\image\\back_color.jpg";				// 起動時の背景 ;1
-			map1_fname = "image\\map1.gif";				// メインの画像１ ;1
-			map2_fname = "image\\map2.gif";				// メインの画像２ ;1
-			map3_fname = "image\\map3.gif";				// メインの画像３ ;1
+			title1_fname = "image/image001.gif";				// 起動時の画像１ ;1
+			title2_fname = "image/image002.gif";				// 起動時の画像２ ;1
+			title3_fname = "image/japan_t.gif";				// 起動時の画像３ ;1
+			titleb_fname = "/image/back_color.jpg";				// 起動時の背景 ;1
+			map1_fname = "image/map1.gif";				// メインの画像１ ;1
+			map2_fname = "image/map2.gif";				// メインの画像２ ;1
+			map3_fname = "image/map3.gif";				// メインの画像３ ;1
 			map_type = 0;						// メインの風景 ;1
 			map_bai = 0;						// メインの倍率 ;1
 			tb_point = 0;						// メインの現在県 ;1
@@ -48,13 +48,13 @@ namespace WindowsApplication5
 			end_file = true;				// 終了画像有効 ;1
 			end_time = true;				// 終了時間有効 ;1
 			ken_backfile = true;			// 背景画像ファイル
-			ken_filename = "\\image\\back_color.jpg";				// 背景の画像ファイル
+			ken_filename = "/image/back_color.jpg";				// 背景の画像ファイル
 			ken_backcolor1 = -128;			// 背景色１
 			ken_backcolor2 = -32704;			// 背景色２
 			ken_backtype = 5;				// 背景グラデーション
 			KenVirtualSize = false;				// 背景仮想
 			try_backfile = false;			// 背景画像ファイル
-			try_filename = "\\image\\back_color.jpg";				// 背景の画像ファイル
+			try_filename = "/image/back_color.jpg";				// 背景の画像ファイル
 			try_backcolor1 = -8323200;		// 背景色１
 			try_backcolor2 = -8323073;		// 背景色２
 			try_backtype = 5;				// 背景グラデーション
@@ -67,7 +67,7 @@ namespace WindowsApplication5
 															"Ⅶ","Ⅷ","Ⅸ","Ⅹ","XI","",""};
 			time_countK = new string[] {"+=","一","二","三","四","五","六","七",
 															"八","九","十","+-","",""};
-			clock_filename = "\\clock.dat"; // 時計の設定ファイル
+			clock_filename = "/clock.dat"; // 時計の設定ファイル
 			degital_weekcolor = -16744448;	// 曜日の色
 			degital_satcolor = -16776961;	// 土曜日の色
 			degital_suncolor = -65536;		// 日曜日の色
@@ -85,7 +85,7 @@ namespace WindowsApplication5
 			analog_type = 0;					// 数字の形状
 			analog_mojicolor = -16777216;		// 数字の色
 			degital_backfile = true;		// 背景画像ファイル
-			degital_filename = "\\image\\back_color.jpg";			// 背景の画像ファイル
+			degital_filename = "/image/back_color.jpg";			// 背景の画像ファイル
 			degital_backcolor1 = -65536;		// 背景色１
 			degital_backcolor2 = -16711808;	// 背景色２
 			degital_backtype = 0;			// 背景グラデーション
@@ -93,7 +93,7 @@ namespace WindowsApplication5
 			degital_kagesize = 2;			// 影の大きさ
 			degital_vir = false;			// 背景仮想
 			analog_backfile = true;			// 背景画像ファイル
-			analog_filename = "\\image\\clock.jpg";			// 背景の画像ファイル
+			analog_filename = "/image/clock.jpg";			// 背景の画像ファイル
 			analog_backcolor1 = -16744193;		// 背景色１
 			analog_backcolor2 = -1674444;	// 背景色２
 			analog_backtype = 0;				// 背景グラデーション
@@ -145,8 +145,8 @@ namespace WindowsApplication5
 			user_name = "guest";		// 利用者名
 			user_id = "登録なし";		// 利用者ID
 			user_chack = -1;				// 利用者状態
-			file_name = "\\user.dat";	// 利用者記録
-			seiseki_name = "\\seiseki.dat";	// 個人記録
+			file_name = "/user.dat";	// 利用者記録
+			seiseki_name = "/seiseki.dat";	// 個人記録
 			#endregion
 
 			#region ■■ 県データ（都道府県.csv）
@@ -389,9 +389,9 @@ namespace WindowsApplication5
             // File names are built from the prefecture name. Image.FromFile throws if the gif is
             // missing, so each prefecture needs its outline, flag and emblem files, and Tokyo also
             // needs its symbol file.
-            g1.DrawImage(Image.FromFile(path + "\\image\\都道府県地形\\" + kenname + ".gif"), 10, 0);
-            g1.DrawImage(Image.FromFile(path + "\\image\\都道府県旗\\" + kenname + "_県旗.gif"), 10, 120, 90, 60);
-            g1.DrawImage(Image.FromFile(path + "\\image\\都道府県章\\" + kenname + "_県章.gif"), 25, 215, 60, 60);
+            g1.DrawImage(Image.FromFile(path + "/image/都道府県地形/" + kenname + ".gif"), 10, 0);
+            g1.DrawImage(Image.FromFile(path + "/image/都道府県旗/" + kenname + "_県旗.gif"), 10, 120, 90, 60);
+            g1.DrawImage(Image.FromFile(path + "/image/都道府県章/" + kenname + "_県章.gif"), 25, 215, 60, 60);
 
             print_string("[県旗]", 31, 186, "DimGray", 10, 1);
             print_string("[県旗]", 30, 185, "Fcolor", 10, 1);
@@ -399,7 +399,7 @@ namespace WindowsApplication5
             print_string("[県章]", 30, 280, "Fcolor", 10, 1);
             if (kenname == "東京都")
             {
-                g1.DrawImage(Image.FromFile(path + "\\image\\都道府県旗\\" + kenname + "シンボル.gif"), 10, 310, 90, 60);
+                g1.DrawImage(Image.FromFile(path + "/image/都道府県旗/" + kenname + "シンボル.gif"), 10, 310, 90, 60);
                 print_string("[都のシンボル]", 5, 376, "DimGray", 10, 1);
                 print_string("[都のシンボル]", 5, 375, "Fcolor", 10, 1);
             }
