@@ -74,9 +74,8 @@ namespace WindowsApplication5
 					degital_backtype=Int32.Parse(sr.ReadLine());
 					degital_kage=Boolean.Parse(sr.ReadLine());
 					degital_kagesize=Int32.Parse(sr.ReadLine());
-					// analog_vir is set here and again at the end of the block, so the last line
-					// of the file wins.
-					analog_vir=Boolean.Parse(sr.ReadLine());
+					// The digital clock's fit choice ends its block, as clock_write writes it.
+					degital_vir=Boolean.Parse(sr.ReadLine());
 					stack=sr.ReadLine();
 					stack=sr.ReadLine();
 					analog_backfile=Boolean.Parse(sr.ReadLine());
@@ -713,8 +712,11 @@ namespace WindowsApplication5
 				}
 				try_queset("×");
 			}
-			// ○×をすぐに描いて少し見せる
+			// ○×をすぐに画面に出して（Mono の X では Flush まで出ない）少し見せる
 			pictureBox1.Refresh();
+			using(Graphics flush=pictureBox1.CreateGraphics()){
+				flush.Flush(System.Drawing.Drawing2D.FlushIntention.Sync);
+			}
 			WaitSec(5);
 			bool owari;
 			if(tyr_questype==0){

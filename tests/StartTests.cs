@@ -10,17 +10,13 @@ namespace WindowsApplication5.Tests
         {
             Ui.Run(form =>
             {
-                Assert.True(form.Visible);
+                Assert.Equal(new object[] { true, -1, true, "  " + Form1.title_name + "が起動しました。" }, Ui.Loaded);
                 Assert.Equal(Form1.title_name, form.Text);
+                Assert.Equal("guest", form.statusBarPanel3.Text);
                 // ken_data.csv: the header, then the 47 prefectures with the map's names.
                 Assert.Equal("北海道", Form1.tb_kenmei[1]);
                 Assert.Equal("沖縄県", Form1.tb_kenmei[47]);
                 Assert.Equal("札幌市", Form1.tb_syozai[1]);
-                // op_title: the title animation runs in pictureBox1.
-                Assert.Equal(-1, Form1.modetype);
-                Assert.True(Ui.Get<Timer>(form, "timer4").Enabled);
-                Assert.Equal("  " + Form1.title_name + "が起動しました。", form.statusBarPanel1.Text);
-                Assert.Equal("guest", form.statusBarPanel3.Text);
             });
         }
     }

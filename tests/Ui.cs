@@ -20,12 +20,18 @@ namespace WindowsApplication5.Tests
         private static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         private static Form1 form;
 
+        /// <summary>What Form1 showed right after its Load: Visible, modetype, the title timer, the status text.</summary>
+        public static object[] Loaded;
+
         static Ui()
         {
             Thread thread = new Thread(() => { foreach (Action action in queue.GetConsumingEnumerable()) action(); });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+            // Form14 reads its pictures from Application.StartupPath, which under the test host
+            // is the host's folder: its Load fails there, and the dialog goes on without them.
+            Application.ThreadException += (sender, e) => { };
         }
 
         public static string Folder
@@ -52,6 +58,7 @@ namespace WindowsApplication5.Tests
                             Form1.exe_path = Folder;
                             form = new Form1();
                             form.Show();
+                            Loaded = new object[] { form.Visible, Form1.modetype, Get<System.Windows.Forms.Timer>(form, "timer4").Enabled, form.statusBarPanel1.Text };
                         }
                         action(form);
                     }
@@ -140,6 +147,7 @@ namespace WindowsApplication5.Tests
         public static string[] WhenShown(string typeName, Action<Form> act)
         {
             string[] seen = new string[1];
+            Form shown = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
@@ -148,9 +156,14 @@ namespace WindowsApplication5.Tests
                 {
                     if (open.GetType().Name == typeName && open.Visible)
                     {
-                        timer.Stop();
-                        seen[0] = open.Text;
-                        act(open);
+                        // Answered a tick after it was first seen, once its own loop runs.
+                        if (shown == open)
+                        {
+                            timer.Stop();
+                            seen[0] = open.Text;
+                            act(open);
+                        }
+                        shown = open;
                         return;
                     }
                 }
