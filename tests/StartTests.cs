@@ -19,5 +19,24 @@ namespace WindowsApplication5.Tests
                 Assert.Equal("札幌市", Form1.tb_syozai[1]);
             });
         }
+
+        [Fact]
+        public void TheTitleAnimationStopsByItselfWithTheChime()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Call(form, "mode_chage", -1);
+                Timer title = Ui.Get<Timer>(form, "timer4");
+                int ticks = 0;
+                while (title.Enabled && ticks < 1000)
+                {
+                    Ui.Call(form, "timer4_Tick", title, System.EventArgs.Empty);
+                    ticks++;
+                }
+                Assert.False(title.Enabled);
+                Assert.True(Form1.title_time > 440);
+                Ui.Key(form, Keys.F1);
+            });
+        }
     }
 }

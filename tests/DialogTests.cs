@@ -1,0 +1,123 @@
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WindowsApplication5.Tests
+{
+    public class DialogTests
+    {
+        private static void Menu(Form1 form, string item)
+        {
+            Ui.Get<MenuItem>(form, item).PerformClick();
+        }
+
+        [Fact]
+        public void TheVersionDialogShowsTheNameAndVersionItWasGiven()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                string[] texts = new string[2];
+                Ui.WhenShown("Form4", dialog =>
+                {
+                    texts[0] = Ui.Get<Label>(dialog, "label_name").Text;
+                    texts[1] = Ui.Get<Label>(dialog, "label_ver").Text;
+                    Ui.Get<Button>(dialog, "button_ok").PerformClick();
+                });
+                Menu(form, "menuItem4");
+                Assert.Equal(new[] { "地理卓", "Ver1.0" }, texts);
+                Assert.Equal("バージョンは、" + Form1.title_name + " です", form.statusBarPanel1.Text);
+            });
+        }
+
+        [Fact]
+        public void TheBackgroundColourDialogStoresOnOkOnlyAndRepaints()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                Form1.color_type = 0;
+                Form1.color1 = Color.White.ToArgb();
+                Ui.WhenShown("Form5", dialog =>
+                {
+                    Ui.Get<RadioButton>(dialog, "radioButton3").Checked = true;
+                    Ui.Get<Button>(dialog, "button_cancel").PerformClick();
+                });
+                Menu(form, "menuItem8");
+                Assert.Equal(0, Form1.color_type);
+
+                Ui.WhenShown("Form5", dialog =>
+                {
+                    Assert.True(Ui.Get<RadioButton>(dialog, "radioButton0").Checked);
+                    Ui.Get<RadioButton>(dialog, "radioButton2").Checked = true;
+                    Ui.Get<PictureBox>(dialog, "pictureBox_color1").BackColor = Color.Lime;
+                    Ui.Get<PictureBox>(dialog, "pictureBox_color2").BackColor = Color.Blue;
+                    Ui.Get<Button>(dialog, "button_ok").PerformClick();
+                });
+                Menu(form, "menuItem8");
+                Assert.Equal(new[] { 2, Color.Lime.ToArgb(), Color.Blue.ToArgb() }, new[] { Form1.color_type, Form1.color1, Form1.color2 });
+                // A horizontal gradient: colour 1 at the left edge of the background.
+                Assert.Equal(Color.Lime.ToArgb(), ((Bitmap)form.pictureBox2.Image).GetPixel(0, 10).ToArgb());
+                Assert.Equal("　背景色を設定しました", form.statusBarPanel1.Text);
+            });
+        }
+
+        [Fact]
+        public void RegistrationWithAWrongIdKeepsTheUserUnregistered()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                string id = Form1.user_id;
+                Ui.WhenShown("Form7", dialog =>
+                {
+                    Ui.Get<TextBox>(dialog, "textBox_name").Text = "やまだ";
+                    Ui.Get<TextBox>(dialog, "textBox_id").Text = "A2xaHkSuUV1yb!!";
+                    Ui.Get<Button>(dialog, "button_ok").PerformClick();
+                });
+                Menu(form, "menuItem19");
+                Assert.Equal("やまだ", Form1.user_name);
+                Assert.Equal(-1, Form1.user_chack);
+                Assert.Equal(id, Form1.user_id);
+                Assert.Equal("　ユーザー名をやまだに設定しました", form.statusBarPanel1.Text);
+                Assert.Equal("やまだ", form.statusBarPanel3.Text);
+                // Ranking stays closed to an unregistered user.
+                Ui.WhenShown("MessageBoxForm", box => box.Close());
+                Ui.Click(Ui.Get<Label>(form, "label_rank"));
+                Assert.Equal(0, Form1.modetype);
+            });
+        }
+
+        [Fact]
+        public void AnEditedPrefectureRowIsSavedAndReadAgain()
+        {
+            Ui.Run(form =>
+            {
+                byte[] shipped = File.ReadAllBytes(Form1.file_ken_name);
+                try
+                {
+                    Ui.WhenShown("Form2", dialog =>
+                    {
+                        TextBox text = Ui.Get<TextBox>(dialog, "textBox1");
+                        text.Text = text.Text.Replace(",札幌市,", ",旭川市,");
+                        Ui.Get<Button>(dialog, "button_save").PerformClick();
+                        Ui.Get<Button>(dialog, "button_cls").PerformClick();
+                    });
+                    Menu(form, "menuItem38");
+                    Assert.Equal("旭川市", Form1.tb_syozai[1]);
+                    Assert.Equal("青森市", Form1.tb_syozai[2]);
+                    // Saved in the encoding file_read_csv reads, a record a line.
+                    string[] lines = File.ReadAllLines(Form1.file_ken_name, System.Text.Encoding.GetEncoding("Shift_JIS"));
+                    Assert.Equal(48, lines.Length);
+                    Assert.StartsWith("1,北海道,旭川市,", lines[1]);
+                }
+                finally
+                {
+                    File.WriteAllBytes(Form1.file_ken_name, shipped);
+                    Ui.Call(form, "file_read_csv", Form1.file_ken_name);
+                }
+            });
+        }
+    }
+}
