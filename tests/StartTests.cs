@@ -10,9 +10,8 @@ namespace WindowsApplication5.Tests
         {
             Ui.Run(form =>
             {
-                Assert.Equal(new object[] { true, -1, true, "  " + Form1.title_name + "が起動しました。" }, Ui.Loaded);
+                Assert.Equal(new object[] { true, -1, true, "  " + Form1.title_name + "が起動しました。", "guest" }, Ui.Loaded);
                 Assert.Equal(Form1.title_name, form.Text);
-                Assert.Equal("guest", form.statusBarPanel3.Text);
                 // ken_data.csv: the header, then the 47 prefectures with the map's names.
                 Assert.Equal("北海道", Form1.tb_kenmei[1]);
                 Assert.Equal("沖縄県", Form1.tb_kenmei[47]);

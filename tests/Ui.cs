@@ -20,7 +20,7 @@ namespace WindowsApplication5.Tests
         private static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         private static Form1 form;
 
-        /// <summary>What Form1 showed right after its Load: Visible, modetype, the title timer, the status text.</summary>
+        /// <summary>What Form1 showed right after its Load: Visible, modetype, the title timer, the status texts.</summary>
         public static object[] Loaded;
 
         static Ui()
@@ -58,7 +58,7 @@ namespace WindowsApplication5.Tests
                             Form1.exe_path = Folder;
                             form = new Form1();
                             form.Show();
-                            Loaded = new object[] { form.Visible, Form1.modetype, Get<System.Windows.Forms.Timer>(form, "timer4").Enabled, form.statusBarPanel1.Text };
+                            Loaded = new object[] { form.Visible, Form1.modetype, Get<System.Windows.Forms.Timer>(form, "timer4").Enabled, form.statusBarPanel1.Text, form.statusBarPanel3.Text };
                         }
                         action(form);
                     }
