@@ -30,6 +30,15 @@ namespace WindowsApplication5.Tests
             Ui.Click(form.pictureBox3);
         }
 
+        /// <summary>Gives the run's last answer: the run ends with its message and goes back to search.</summary>
+        private static void AnswerTheLast(Form1 form, bool right)
+        {
+            string[] end = Ui.WhenShown("MessageBoxForm", box => box.Close());
+            Answer(form, right);
+            Assert.Equal("終了確認", end[0]);
+            Assert.Equal(0, Form1.modetype);
+        }
+
         private static int[] Results(int level)
         {
             return new[] { Form1.seiseki_ques[level], Form1.seiseki_ok[level], (int)Form1.seiseki_time[level] };
@@ -57,10 +66,7 @@ namespace WindowsApplication5.Tests
                     Answer(form, i % 2 == 1);
                     Assert.Equal(i + 1, Form1.try_que);
                 }
-                string[] end = Ui.WhenShown("MessageBoxForm", box => box.Close());
-                Answer(form, false);
-                Assert.Equal("終了確認", end[0]);
-                Assert.Equal(0, Form1.modetype);
+                AnswerTheLast(form, false);
                 Assert.Equal(before[0] + 10, Form1.seiseki_ques[0]);
                 Assert.Equal(before[1] + 5, Form1.seiseki_ok[0]);
                 Assert.True(Form1.seiseki_time[0] >= before[2]);
@@ -94,10 +100,7 @@ namespace WindowsApplication5.Tests
                     Answer(form, false);
                 }
                 Assert.Equal(1, Form1.modetype);
-                string[] end = Ui.WhenShown("MessageBoxForm", box => box.Close());
-                Answer(form, false);
-                Assert.Equal("終了確認", end[0]);
-                Assert.Equal(0, Form1.modetype);
+                AnswerTheLast(form, false);
                 Assert.Equal(new[] { before[0] + 6, before[1] + 1 }, new[] { Form1.seiseki_ques[1], Form1.seiseki_ok[1] });
             });
         }
@@ -122,10 +125,7 @@ namespace WindowsApplication5.Tests
                     Answer(form, true);
                     Answer(form, true);
                     Assert.Equal(3, new System.Collections.Generic.HashSet<string>(new[] { Form1.try_tblken[0], Form1.try_tblken[1], Form1.try_ans }).Count);
-                    string[] end = Ui.WhenShown("MessageBoxForm", box => box.Close());
-                    Answer(form, true);
-                    Assert.Equal("終了確認", end[0]);
-                    Assert.Equal(0, Form1.modetype);
+                    AnswerTheLast(form, true);
                 }
                 finally
                 {
