@@ -747,7 +747,7 @@ namespace WindowsApplication5
 			syoyou_time=(time2-time1)/(double)freq;
 			seiseki_ques[try_level]+=try_que;
 			seiseki_ok[try_level]+=try_ansu;
-			seiseki_time[try_level]+=(long)syoyou_time;
+			seiseki_time[try_level]+=(long)Math.Round(syoyou_time,MidpointRounding.AwayFromZero);
 			try_anser();
 		}
 

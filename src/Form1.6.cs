@@ -453,7 +453,7 @@ namespace WindowsApplication5
                 pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
             }
             Graphics g1 = Graphics.FromImage(pictureBox1.Image);
-            Font fnt = new Font("ＭＳ Ｐゴシック", (float)fsize, FontStyle.Bold);
+            Font fnt = new Font(Form1.font_name, (float)fsize, FontStyle.Bold);
             // "Fcolor" is a marker for the user's text colour. Every value then goes through
             // ColorTranslator.FromHtml, which takes names such as DimGray or "#RRGGBB" text.
             if (piccolor == "Fcolor") piccolor = Form1.font_color;

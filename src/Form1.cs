@@ -773,7 +773,7 @@ namespace WindowsApplication5
             this.menuItem7.Text = "OSのバージョン";
             this.menuItem7.Click += new System.EventHandler(this.menuItem7_Click);
             this.menuItem4.Index = 3;
-            this.menuItem4.Text = "地理卓のバージョン";
+            this.menuItem4.Text = "バージョン情報";
             this.menuItem4.Click += new System.EventHandler(this.menuItem4_Click);
             // 
             // statusBar1
@@ -904,7 +904,7 @@ namespace WindowsApplication5
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labeｌ_point.Location = new System.Drawing.Point(428, 328);
             this.labeｌ_point.Name = "labeｌ_point";
-            this.labeｌ_point.Size = new System.Drawing.Size(184, 80);
+            this.labeｌ_point.Size = new System.Drawing.Size(184, 104);
             // 
             // pictureBox2 (背景色)
             // 
@@ -968,7 +968,6 @@ namespace WindowsApplication5
             this.Menu = this.mainMenu1;
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "地理卓";
             this.Click += new System.EventHandler(this.Form1_Click);
             this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Closing);
             this.Closed += new System.EventHandler(this.Form1_Closed);

@@ -125,12 +125,12 @@ namespace WindowsApplication5
 		}
 
 		/// <summary>
-		/// Writes every line of the text box followed by "\r\n", as the file is shipped.
-		/// file_read_csv needs 10 fields on every line, so an empty last line makes the reload fail.
+		/// Writes every line of the text box followed by "\r\n", as the file is shipped, without
+		/// empty lines at the end: file_read_csv needs 10 fields on every line it reads.
 		/// </summary>
 		private void button_save_Click(object sender, System.EventArgs e)
 		{
-			System.IO.File.WriteAllText(Form1.file_ken_name, string.Join("\r\n", textBox1.Lines) + "\r\n", System.Text.Encoding.Default);
+			System.IO.File.WriteAllText(Form1.file_ken_name, string.Join("\r\n", textBox1.Lines).TrimEnd('\r', '\n') + "\r\n", System.Text.Encoding.Default);
 		}
 	}
 }

@@ -415,6 +415,7 @@ namespace WindowsApplication5 {
             this.textBox1.TabIndex = 25;
             this.textBox1.Text = "";
             this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.textBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
             // 
             // label3
             // 
@@ -1288,11 +1289,11 @@ namespace WindowsApplication5 {
 
 
 			textBox1.Text =  Form1.toushi.ToString();
-			// If Form1.toushi is outside the scroll bar's range of 20-109, setting Value throws
-			// before the clamp in option_ini can run.
-			hScrollBar1.Value = Form1.toushi;
 	
 			option_ini();
+			// Set after the clamp in option_ini: a Form1.toushi outside the scroll bar's range of
+			// 20-109 would make setting Value throw.
+			hScrollBar1.Value = Form1.toushi;
 			burh_box();
 			back_set();
 		}
@@ -1472,8 +1473,7 @@ namespace WindowsApplication5 {
 			to_chack();
 		}
 		/// <summary>
-		/// Not wired to textBox1 in InitializeComponent, so it runs only if it is attached
-		/// elsewhere. Enter limits the value to 20-100 and applies it as opacity without checking
+		/// Enter limits the value to 20-100 and applies it as opacity without checking
 		/// checkBox_to. Backspace clears the whole field.
 		/// </summary>
 		private void textBox1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {

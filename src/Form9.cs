@@ -280,10 +280,10 @@ namespace WindowsApplication5
 				string dou_str= dou.ToString("f0");
 				// Dividing by zero questions does not throw for doubles. With no questions and no
 				// correct answers, 0/0 gives NaN. With correct answers but zero questions, it
-				// gives +∞. The texts compared here are turned into "-", so the cell never shows
-				// the raw symbol.
+				// gives +∞. Both are turned into "-" (NaN tested by value, as its text differs
+				// between runtimes), so the cell never shows the raw symbol.
 				if (dou_str=="+∞"){dou_str="-";}
-				if (dou_str=="NaN (非数値)"){dou_str="-";}
+				if (double.IsNaN(dou)){dou_str="-";}
 				print_string(qus.ToString(),topx+20,topy+24,"Black",12,6);
 				print_string(soro.ToString(),topx+110,topy+24,"Black",12,6);
 				print_string(dou_str+"%",topx+200,topy+24,"Black",12,6);
@@ -296,7 +296,7 @@ namespace WindowsApplication5
 				dou=dou*100;
 				string dou_str= dou.ToString("f0");
 				if (dou_str=="+∞"){dou_str="-";}
-				if (dou_str=="NaN (非数値)"){dou_str="-";}
+				if (double.IsNaN(dou)){dou_str="-";}
 
 				print_string(Form1.seiseki_ques[i].ToString(),topx+20,topy+24,"Black",12,6);
 				print_string(Form1.seiseki_ok[i].ToString(),topx+110,topy+24,"Black",12,6);
@@ -504,6 +504,7 @@ namespace WindowsApplication5
 				Form1.seiseki_time[i]=0;
 			}
 			
+			seiseki_writer(Form1.seiseki_name);
 			// A fresh bitmap is needed here. Drawing over the old one would lay the zeros over the
 			// previous numbers.
 			pictureBox3.Image = new Bitmap(pictureBox3.Width,pictureBox3.Height);
@@ -606,7 +607,7 @@ namespace WindowsApplication5
 				// The full-width dash here matches the full-width text around it. The graphic
 				// table uses a half-width "-".
 				if (dou_str=="+∞"){dou_str="－";}
-				if (dou_str=="NaN (非数値)"){dou_str="－";}
+				if (double.IsNaN(doo)){dou_str="－";}
 				dou_str=new string(' ', 9-dou_str.Length) + dou_str;
 				dou_str=Strings.StrConv(dou_str, VbStrConv.Wide, 0x411);
 				st=st+"　　　　　　　　　"+mei_n+mei_n2+dou_str+"％"+kaisuu+"\r\n\r\n";
@@ -631,7 +632,7 @@ namespace WindowsApplication5
 			doo=doo*100;
 			string dou_str1= doo.ToString("f0");
 			if (dou_str1=="+∞"){dou_str1="－";}
-			if (dou_str1=="NaN (非数値)"){dou_str1="－";}
+			if (double.IsNaN(doo)){dou_str1="－";}
 			dou_str1=new string(' ', 9-dou_str1.Length) + dou_str1;
 			dou_str1=Strings.StrConv(dou_str1, VbStrConv.Wide, 0x411);
 			st=st+"　　　　　　　　　"+mei_n+mei_n2+dou_str1+"％"+kaisuu+"\r\n\r\n";

@@ -26,7 +26,7 @@ namespace WindowsApplication5.Tests
                     Ui.Get<Button>(dialog, "button_ok").PerformClick();
                 });
                 Menu(form, "menuItem4");
-                Assert.Equal(new[] { "地理卓", "Ver1.0" }, texts);
+                Assert.Equal(Form1.title_name, texts[0] + "\u3000" + texts[1]);
                 Assert.Equal("バージョンは、" + Form1.title_name + " です", form.statusBarPanel1.Text);
             });
         }
@@ -60,6 +60,87 @@ namespace WindowsApplication5.Tests
                 // A horizontal gradient: colour 1 at the left edge of the background.
                 Assert.Equal(Color.Lime.ToArgb(), ((Bitmap)form.pictureBox2.Image).GetPixel(0, 10).ToArgb());
                 Assert.Equal("　背景色を設定しました", form.statusBarPanel1.Text);
+            });
+        }
+
+        [Fact]
+        public void TheOpacityFieldRefusesLettersAndAnEmptyEnterAndOpensClampedAfterAValueOver100()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                int saved = Form1.toushi;
+                Form1.toushi = 150;
+                string[] letter = null, empty = null;
+                object[] seen = new object[2];
+                Ui.WhenShown("Form8", dialog =>
+                {
+                    TextBox box = Ui.Get<TextBox>(dialog, "textBox1");
+                    seen[0] = Ui.Get<HScrollBar>(dialog, "hScrollBar1").Value;
+                    letter = Ui.WhenShown("MessageBoxForm", message => message.Close());
+                    Ui.Call(box, "OnKeyPress", new KeyPressEventArgs('a'));
+                    Ui.Call(box, "OnKeyPress", new KeyPressEventArgs('\b'));
+                    empty = Ui.WhenShown("MessageBoxForm", message => message.Close());
+                    Ui.Call(box, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    seen[1] = box.Text;
+                    dialog.Close();
+                });
+                Menu(form, "menuItem9");
+                Form1.toushi = saved;
+                Assert.Equal(new object[] { 100, "100" }, seen);
+                Assert.Equal(new[] { "エラー", "エラー" }, new[] { letter[0], empty[0] });
+            });
+        }
+
+        [Fact]
+        public void TheDataWindowDrawsInTheChosenFace()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                string saved = Form1.font_name;
+                Form1.ken_view = "北海道";
+                string[] drawn = new string[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    Form1.font_name = i == 0 ? "IPAMincho" : "IPAGothic";
+                    Ui.WhenShown("Form14", data =>
+                    {
+                        using (MemoryStream png = new MemoryStream())
+                        {
+                            Ui.Get<PictureBox>(data, "pictureBox1").Image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                            drawn[i] = System.Convert.ToBase64String(png.ToArray());
+                        }
+                        data.Close();
+                    });
+                    Menu(form, "menuItem30");
+                }
+                Form1.font_name = saved;
+                Assert.NotEqual(drawn[0], drawn[1]);
+            });
+        }
+
+        [Fact]
+        public void ClearingTheResultsIsSavedAndRowsWithoutQuestionsShowADash()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                Form1.seiseki_ques[0] = 3;
+                Form1.seiseki_ok[0] = 2;
+                string text = null;
+                Ui.WhenShown("Form9", dialog =>
+                {
+                    Ui.WhenShown("MessageBoxForm", box => box.DialogResult = DialogResult.Yes);
+                    Ui.Get<Button>(dialog, "button_allcls").PerformClick();
+                    text = Ui.Get<RichTextBox>(dialog, "richTextBox1").Text;
+                    dialog.Close();
+                });
+                Menu(form, "menuItem22");
+                Assert.Contains("－％", text);
+                Form1.seiseki_ques[0] = 3;
+                Ui.Call(form, "seiseki_read", Form1.seiseki_name);
+                Assert.Equal(0, Form1.seiseki_ques[0]);
             });
         }
 
@@ -100,7 +181,8 @@ namespace WindowsApplication5.Tests
                     Ui.WhenShown("Form2", dialog =>
                     {
                         TextBox text = Ui.Get<TextBox>(dialog, "textBox1");
-                        text.Text = text.Text.Replace(",札幌市,", ",旭川市,");
+                        // An Enter too many at the end saves no empty line.
+                        text.Text = text.Text.Replace(",札幌市,", ",旭川市,") + "\r\n";
                         Ui.Get<Button>(dialog, "button_save").PerformClick();
                         Ui.Get<Button>(dialog, "button_cls").PerformClick();
                     });

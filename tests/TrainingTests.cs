@@ -66,10 +66,12 @@ namespace WindowsApplication5.Tests
                     Answer(form, i % 2 == 1);
                     Assert.Equal(i + 1, Form1.try_que);
                 }
+                // The run took 0.6 s more: its time is recorded as the result shows it.
+                Ui.Set(typeof(Form1), "time1", Ui.Get<long>(typeof(Form1), "time1") - Ui.Get<long>(typeof(Form1), "freq") * 6 / 10);
                 AnswerTheLast(form, false);
                 Assert.Equal(before[0] + 10, Form1.seiseki_ques[0]);
                 Assert.Equal(before[1] + 5, Form1.seiseki_ok[0]);
-                Assert.True(Form1.seiseki_time[0] >= before[2]);
+                Assert.Equal(before[2] + long.Parse(Ui.Get<double>(typeof(Form1), "syoyou_time").ToString("f0")), Form1.seiseki_time[0]);
                 // The results come back after a restart (seiseki.dat).
                 int[] saved = Results(0);
                 Ui.Call(form, "seiseki_read", Form1.seiseki_name);
