@@ -668,6 +668,18 @@ namespace WindowsApplication5
 				this.label_tousi.Image = this.pictureBox_pau.Image;
 			}
 		}
+
+		/// <summary>
+		/// Centres a dialog in the primary screen's working area and gives it the main window's
+		/// transparency, as Form3_Load does.
+		/// </summary>
+		public static void dialog_set(System.Windows.Forms.Form form)
+		{
+			form.Top = (Screen.PrimaryScreen.WorkingArea.Height - form.Height) / 2;
+			form.Left = (Screen.PrimaryScreen.WorkingArea.Width - form.Width) / 2;
+			// toushi is a percentage, so a value of 80 gives Opacity 0.8.
+			form.Opacity = (Form1.tou_chack == 0) ? 1.0 : Form1.toushi / 100.0;
+		}
 		
 		private void menuItem18_Click(object sender, System.EventArgs e)
 		{

@@ -102,23 +102,11 @@ namespace WindowsApplication5
 		#endregion
 
 		/// <summary>
-		/// Centres the form in the primary screen's working area, applies the main window's
-		/// transparency setting as Form3_Load does, and loads the file's lines.
+		/// Places the dialog as Form1.dialog_set does, and loads the file's lines.
 		/// </summary>
 		private void Form2_Load(object sender, System.EventArgs e)
 		{
-			this.Top =(Screen.PrimaryScreen.WorkingArea.Height-this.Height)/2;
-			this.Left =(Screen.PrimaryScreen.WorkingArea.Width-this.Width)/2;
-
-			if (Form1.tou_chack==0)
-			{
-				this.Opacity=1;
-			}
-			else
-			{
-				// toushi is a percentage, so a value of 80 gives Opacity 0.8.
-				this.Opacity=Form1.toushi/100.0;
-			}
+			Form1.dialog_set(this);
 
 			textBox1.Lines = System.IO.File.ReadAllLines(Form1.file_ken_name, System.Text.Encoding.Default);
 			textBox1.Select(0, 0);

@@ -101,23 +101,11 @@ namespace WindowsApplication5
 		#endregion
 
 		/// <summary>
-		/// Centres the form in the primary screen's working area and applies the main window's
-		/// transparency setting, as Form3_Load does.
+		/// Places the dialog as Form1.dialog_set does.
 		/// </summary>
 		private void Form4_Load(object sender, System.EventArgs e)
 		{
-			this.Top =(Screen.PrimaryScreen.WorkingArea.Height-this.Height)/2;
-			this.Left =(Screen.PrimaryScreen.WorkingArea.Width-this.Width)/2;
-
-			if (Form1.tou_chack==0)
-			{
-				this.Opacity=1;
-			}
-			else
-			{
-				// toushi is a percentage, so a value of 80 gives Opacity 0.8.
-				this.Opacity=Form1.toushi/100.0;
-			}
+			Form1.dialog_set(this);
 		}
 	}
 }

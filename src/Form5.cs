@@ -239,23 +239,11 @@ namespace WindowsApplication5
 		#endregion
 
 		/// <summary>
-		/// Centres the form in the primary screen's working area, applies the main window's
-		/// transparency setting as Form3_Load does, and shows the given type and Form1's colours.
+		/// Places the dialog as Form1.dialog_set does, and shows the given type and Form1's colours.
 		/// </summary>
 		private void Form5_Load(object sender, System.EventArgs e)
 		{
-			this.Top =(Screen.PrimaryScreen.WorkingArea.Height-this.Height)/2;
-			this.Left =(Screen.PrimaryScreen.WorkingArea.Width-this.Width)/2;
-
-			if (Form1.tou_chack==0)
-			{
-				this.Opacity=1;
-			}
-			else
-			{
-				// toushi is a percentage, so a value of 80 gives Opacity 0.8.
-				this.Opacity=Form1.toushi/100.0;
-			}
+			Form1.dialog_set(this);
 
 			// back_chang draws every type other than 0 to 5 as the four-colour fill, type 6.
 			radio_type[(m_type >= 0 && m_type <= 5) ? m_type : 6].Checked = true;
