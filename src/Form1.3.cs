@@ -146,9 +146,7 @@ namespace WindowsApplication5
 					stack2=sr.ReadLine();
 					if(System.IO.File.Exists(stack2)==true){
 						try_filename=stack2;
-						// The training background image is shown in pictureBox_kenfile, the same
-						// box the search background uses.
-						this.pictureBox_kenfile.Image=System.Drawing.Image.FromFile(try_filename);
+						this.pictureBox_tryfile.Image=System.Drawing.Image.FromFile(try_filename);
 					}
 					try_backfile=Boolean.Parse(sr.ReadLine());
 					try_backcolor1=Int32.Parse(sr.ReadLine());
@@ -287,6 +285,7 @@ namespace WindowsApplication5
 			path.AddString(printstr,new System.Drawing.FontFamily("Arial"),0,(float)fsize,new System.Drawing.Point(curx,cury),System.Drawing.StringFormat.GenericDefault);
 			cDC.FillPath(brush,path);
 			cDC.DrawPath(Pens.Black,path);
+			cDC.Dispose();font.Dispose();brush.Dispose();path.Dispose();
 		}
 
 		/// ---------------------------------------------------
@@ -312,6 +311,7 @@ namespace WindowsApplication5
 			System.Drawing.Rectangle rect=new System.Drawing.Rectangle(curx,(int)wy1,(int)fsize,(int)h1);
 			System.Drawing.Drawing2D.LinearGradientBrush brush =new System.Drawing.Drawing2D.LinearGradientBrush(rect,c1,c2,System.Drawing.Drawing2D.LinearGradientMode.Vertical);
 			cDC.DrawString(printstr,font,brush,(float)curx,(float)cury);
+			cDC.Dispose();font.Dispose();brush.Dispose();
 		}
 
 		/// ---------------------------------------------------
@@ -333,6 +333,7 @@ namespace WindowsApplication5
 			//文字色
 			System.Drawing.SolidBrush brush=new System.Drawing.SolidBrush(c3);
 			cDC.DrawString(printstr,font,brush,(float)curx,(float)cury);
+			cDC.Dispose();font.Dispose();brush.Dispose();
 		}
 		private void menuItem10_Click(object sender, System.EventArgs e)
 		{
@@ -593,6 +594,7 @@ namespace WindowsApplication5
 				default:
 					break;
 			}
+			gr.Dispose();
 		}
 
 

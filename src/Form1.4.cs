@@ -65,6 +65,7 @@ namespace WindowsApplication5
             // 0.5x, 1x, 1.5x or 2x for bairitu 1 to 4.
             h.ScaleTransform(bairitu / 2, bairitu / 2);
             h.DrawImage(pictureBox_hen.Image, 0, 0);
+            h.Dispose();
 
             int x1;
             int y1;
@@ -87,6 +88,7 @@ namespace WindowsApplication5
                     // The stored coordinates are on the unscaled map. Both corners are multiplied
                     // by bairitu, so the width and height scale too.
                     g.FillRectangle(myBrush, x1 * bairitu, y1 * bairitu, x2 * bairitu - x1 * bairitu, y2 * bairitu - y1 * bairitu);
+                    myBrush.Dispose();
                 }
             else
             {
@@ -101,8 +103,10 @@ namespace WindowsApplication5
                     x2 = int.Parse(tikei_data[i * 5 + 3]);
                     y2 = int.Parse(tikei_data[i * 5 + 4]);
                     g.FillRectangle(myBrush, x1 * bairitu, y1 * bairitu, x2 * bairitu - x1 * bairitu, y2 * bairitu - y1 * bairitu);
+                    myBrush.Dispose();
                 }
             }
+            g.Dispose();
         }
 
         //都道府県背景地図の表示
@@ -121,13 +125,14 @@ namespace WindowsApplication5
             Color c2 = System.Drawing.ColorTranslator.FromHtml("DimGray");
             SolidBrush drawBrushF = new SolidBrush(c1);
             SolidBrush drawBrushF2 = new SolidBrush(c2);
-            // Here ken_data is read as 47 records of 3 fields: a name, x and y.
-            for (int i = 0; i < 47; i++)
+            // ken_data holds the 5-field records mozai_set reads (a name, x1, y1, x2, y2), up to
+            // the record with an empty name. Each name is drawn at its box's top-left corner.
+            for (int i = 0; ken_data[i * 5] != ""; i++)
             {
                 // The name is drawn first in dim gray, one pixel right and down, as a shadow. It
                 // is then drawn in black at the exact point.
-                g.DrawString(ken_data[i * 3], drawFont1, drawBrushF2, int.Parse(ken_data[i * 3 + 1]) + 1, int.Parse(ken_data[i * 3 + 2]) + 1);
-                g.DrawString(ken_data[i * 3], drawFont1, drawBrushF, int.Parse(ken_data[i * 3 + 1]), int.Parse(ken_data[i * 3 + 2]));
+                g.DrawString(ken_data[i * 5], drawFont1, drawBrushF2, int.Parse(ken_data[i * 5 + 1]) + 1, int.Parse(ken_data[i * 5 + 2]) + 1);
+                g.DrawString(ken_data[i * 5], drawFont1, drawBrushF, int.Parse(ken_data[i * 5 + 1]), int.Parse(ken_data[i * 5 + 2]));
             }
         }
 
@@ -188,6 +193,7 @@ namespace WindowsApplication5
             // line up.
             h2.ScaleTransform(bairitu / 2, bairitu / 2);
             h2.DrawImage(pictureBox_hen.Image, 0, 0);
+            h2.Dispose();
         }
 
         //地図を切り替える
@@ -222,14 +228,21 @@ namespace WindowsApplication5
         private void timer1_Tick(object sender, System.EventArgs e)
         {
 
-            // A fresh bitmap on each tick clears the previous clock text before redrawing.
+            // A fresh bitmap on each tick clears the previous clock text before redrawing. The
+            // previous bitmap is used by no other control, so it is freed first.
+            pictureBox1.Image.Dispose();
             pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
-            degitalClock(Graphics.FromImage(pictureBox1.Image));
+            Graphics g1 = Graphics.FromImage(pictureBox1.Image);
+            degitalClock(g1);
+            g1.Dispose();
 
             // This replaces pictureBox3's image on every tick, so anything drawn there by
             // mozai_set or ken_set lasts only until the next tick.
+            pictureBox3.Image.Dispose();
             pictureBox3.Image = new Bitmap(pictureBox3.Width, pictureBox3.Height);
-            DrawClock(Graphics.FromImage(pictureBox3.Image));
+            Graphics g3 = Graphics.FromImage(pictureBox3.Image);
+            DrawClock(g3);
+            g3.Dispose();
 
         }
         /// <summary>
@@ -249,16 +262,18 @@ namespace WindowsApplication5
                 string sh1 = time.Substring(0, cm1);
                 // The hour is the text before the first colon, minus 12. A negative result means a
                 // morning hour. For example, "14:05:09" gives 2, so it is shown as "PM 2:05:09".
+                // Noon and midnight are shown as 12: "12:05:09" is "PM 12:05:09" and "0:05:09"
+                // is "AM 12:05:09".
                 int isAM = int.Parse(sh1) - 12;
                 if (isAM >= 0)
                 {
                     // Only the hour is replaced. The rest of the string, from the first colon
                     // onward, is kept as it was.
-                    time = "PM " + isAM + time.Substring(cm1, cm2 - cm1);
+                    time = "PM " + (isAM == 0 ? 12 : isAM) + time.Substring(cm1, cm2 - cm1);
                 }
                 else
                 {
-                    time = "AM " + time;
+                    time = "AM " + (isAM == -12 ? "12" + time.Substring(cm1, cm2 - cm1) : time);
                 }
             }
             else
@@ -285,6 +300,7 @@ namespace WindowsApplication5
                 // covers it.
                 g.DrawString(date, drawFont1, gray, clock_x + degital_kagesize / 2, clock_y + degital_kagesize / 2);
                 g.DrawString(time, drawFont2, gray, space1 + degital_kagesize, space2 + degital_kagesize);
+                gray.Dispose();
             }
 
 
@@ -295,14 +311,17 @@ namespace WindowsApplication5
                 case "日曜日":
                     SolidBrush drawBrush = new SolidBrush(Color.FromArgb(degital_suncolor));
                     g.DrawString(date, drawFont1, drawBrush, clock_x, clock_y);
+                    drawBrush.Dispose();
                     break;
                 case "土曜日":
                     SolidBrush drawBrush2 = new SolidBrush(Color.FromArgb(degital_satcolor));
                     g.DrawString(date, drawFont1, drawBrush2, clock_x, clock_y);
+                    drawBrush2.Dispose();
                     break;
                 default:
                     SolidBrush drawBrush3 = new SolidBrush(Color.FromArgb(degital_weekcolor));
                     g.DrawString(date, drawFont1, drawBrush3, clock_x, clock_y);
+                    drawBrush3.Dispose();
                     break;
             }
 
@@ -315,6 +334,9 @@ namespace WindowsApplication5
             Rectangle rect = new Rectangle(0, 0, (int)wid, (int)wid);
             System.Drawing.Drawing2D.LinearGradientBrush hBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, textColor1, textColor2, System.Drawing.Drawing2D.LinearGradientMode.Vertical);
             g.DrawString(time, drawFont2, hBrush, space1, space2);
+            hBrush.Dispose();
+            drawFont1.Dispose();
+            drawFont2.Dispose();
         }
     }
 }

@@ -134,6 +134,8 @@ namespace WindowsApplication5
                     // The int casts truncate, so the placed picture can come out up to a pixel
                     // smaller than the exact scaled size.
                     g.DrawImage(pictureBox_kenfile.Image, (int)offsetx, (int)offsety, (int)file_pw1, (int)file_ph1);
+                    brush1.Dispose();
+                    g.Dispose();
                 }
                 else
                 {
@@ -146,6 +148,7 @@ namespace WindowsApplication5
                     Graphics g1 = Graphics.FromImage(pictureBox_kenback.Image);
                     g1.ResetTransform();
                     g1.DrawImage(pictureBox_kenfile.Image, 0, 0, pictureBox_kenback.Width, pictureBox_kenback.Height);
+                    g1.Dispose();
                 }
                
 
@@ -201,6 +204,8 @@ namespace WindowsApplication5
                     g.ResetTransform();
                     g.FillRectangle(brush1, 0, 0, main_pw, main_ph);
                     g.DrawImage(pictureBox_tryfile.Image, (int)offsetx, (int)offsety, (int)file_pw1, (int)file_ph1);
+                    brush1.Dispose();
+                    g.Dispose();
                 }
                 else
                 {
@@ -211,6 +216,7 @@ namespace WindowsApplication5
                     Graphics g1 = Graphics.FromImage(pictureBox_tryback.Image);
                     g1.ResetTransform();
                     g1.DrawImage(pictureBox_tryfile.Image, 0, 0, pictureBox_tryback.Width, pictureBox_tryback.Height);
+                    g1.Dispose();
                 }
                 
 
@@ -268,6 +274,8 @@ namespace WindowsApplication5
                     g.ResetTransform();
                     g.FillRectangle(brush1, 0, 0, main_pw, main_ph);
                     g.DrawImage(pictureBox_degitalfile.Image, (int)offsetx, (int)offsety, (int)file_pw1, (int)file_ph1);
+                    brush1.Dispose();
+                    g.Dispose();
                 }
                 else
                 {
@@ -278,6 +286,7 @@ namespace WindowsApplication5
                     Graphics g1 = Graphics.FromImage(pictureBox_degitalback.Image);
                     g1.ResetTransform();
                     g1.DrawImage(pictureBox_degitalfile.Image, 0, 0, pictureBox_degitalback.Width, pictureBox_degitalback.Height);
+                    g1.Dispose();
                 }
                 
 
@@ -324,6 +333,8 @@ namespace WindowsApplication5
                     g.ResetTransform();
                     g.FillRectangle(brush1, 0, 0, main_pw, main_ph);
                     g.DrawImage(pictureBox_analogfile.Image, (int)offsetx, (int)offsety, (int)file_pw1, (int)file_ph1);
+                    brush1.Dispose();
+                    g.Dispose();
                 }
                 else
                 {
@@ -334,6 +345,7 @@ namespace WindowsApplication5
                     Graphics g1 = Graphics.FromImage(pictureBox_analogback.Image);
                     g1.ResetTransform();
                     g1.DrawImage(pictureBox_analogfile.Image, 0, 0, pictureBox_analogback.Width, pictureBox_analogback.Height);
+                    g1.Dispose();
                 }
                 
 
@@ -354,11 +366,13 @@ namespace WindowsApplication5
 
         /// <summary>
         /// Draws one frame of the opening title. A new blank bitmap is made on every tick, so
-        /// nothing from earlier frames remains. title_time drives every position below.
+        /// nothing from earlier frames remains; the earlier frame is freed. title_time drives
+        /// every position below.
         /// </summary>
         private void timer4_Tick(object sender, EventArgs e)
         {
 
+            pictureBox1.Image.Dispose();
             pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 
             
@@ -388,6 +402,7 @@ namespace WindowsApplication5
                     timer4.Enabled = false;
                 }          
                  title_time += 4;
+                g.Dispose();
             }
             else
             {
@@ -398,6 +413,7 @@ namespace WindowsApplication5
                 g.ScaleTransform(1f, 1f);
                 g.DrawImage(label7.Image, 20, 135 - title_time);
                 title_time += 3;
+                g.Dispose();
             }
 
         }

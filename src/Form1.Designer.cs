@@ -37,6 +37,8 @@ namespace WindowsApplication5
                 g.DrawEllipse(WakuPen2, startX - r + analog_kagesize, startY - r + analog_kagesize, r * 2, r * 2);
                 g.DrawEllipse(WakuPen, startX - r, startY - r, r * 2, r * 2);
             }
+            WakuPen.Dispose();
+            WakuPen2.Dispose();
 
             //目盛り描画
             SolidBrush brush = new System.Drawing.SolidBrush(pictureBox_analogback.BackColor);
@@ -89,9 +91,13 @@ namespace WindowsApplication5
                             g.DrawString(time_countK[i / 5], OutputFont, moji_brush, sabunpointX - 15, sabunpointY - 13);
                             break;
                     }
+                    OutputFont.Dispose();
+                    moji_brush.Dispose();
 
                     tsaid = 5;
                 }
+                brush2.Dispose();
+                brush3.Dispose();
 
                 tsaid--;
             }
@@ -373,6 +379,16 @@ namespace WindowsApplication5
                     g.DrawLine(secPen, pointMin, p3S1);
                     break;
             }
+            brush.Dispose();
+            hourPen.Dispose();
+            hourPen2.Dispose();
+            minPen.Dispose();
+            minPen2.Dispose();
+            secPen.Dispose();
+            secPen2.Dispose();
+            hourbrush.Dispose();
+            minbrush.Dispose();
+            secbrush.Dispose();
 
 
         }
