@@ -29,10 +29,10 @@ namespace WindowsApplication5
 			if(this.radioButton_dfile.Checked==true) //デジタルファイル指定の場合
 			{
 				this.pictureBox_degitalhen.Image=Image.FromFile(this.textBox_dfile.Text);
-				// wid and hei are the picture box's size, not the bitmap's, so both the fit and
-				// the size label follow the control.
-				int wid=this. pictureBox_degitalhen.Width;
-				int hei=this.pictureBox_degitalhen.Height;
+				// wid and hei are the loaded picture's own size, so the fit keeps its shape and
+				// the size label shows it.
+				int wid=this.pictureBox_degitalhen.Image.Width;
+				int hei=this.pictureBox_degitalhen.Image.Height;
 
 				this.pictureBox_degitalhen.SizeMode=PictureBoxSizeMode.Zoom;
 				//バーチャル背景の場合
@@ -45,21 +45,21 @@ namespace WindowsApplication5
 					double rate=1;
 					double rate_wid=0;
 					double rate_hei=0;
-					// The fit uses the larger of the two sides of the file picture box. Wider (or
-					// square) boxes scale to the preview width and are centred vertically; taller
-					// ones scale to the preview height and are centred horizontally. Example: a
-					// 400×300 box into a 200×200 preview gives a rate of 0.5, a 200×150 picture
-					// and a top offset of (200-150)/2 = 25.
+					// The fit uses the larger of the two sides of the picture. Wider (or square)
+					// pictures scale to the preview width and are centred vertically; taller ones
+					// scale to the preview height and are centred horizontally. Example: a 400×300
+					// picture into a 200×200 preview gives a rate of 0.5, a 200×150 picture and a
+					// top offset of (200-150)/2 = 25.
 					if(wid<hei)
 					{
 						rate=(double)phei/(double)hei;
-						double d_d=this.pictureBox_degitalhen.Width*rate;
+						double d_d=wid*rate;
 						rate_wid=(pwid-d_d)/2;
 					}
 					else
 					{
 						rate=(double)pwid/(double)wid;
-						double d_d=this.pictureBox_degitalhen.Height*rate;
+						double d_d=hei*rate;
 						rate_hei=(phei-d_d)/2;
 					}
 					SolidBrush brBack = new SolidBrush(System.Drawing.Color.White);
@@ -77,10 +77,10 @@ namespace WindowsApplication5
 				else
 				{
 					// This image is replaced three lines below. The drawn copy is half the size of
-					// the file picture box.
+					// the picture.
 					this.pictureBox_degitalset.Image=this.pictureBox_degitalhen.Image;
-					this.pictureBox_degitalset.Width=this.pictureBox_degitalhen.Width/2;
-					this.pictureBox_degitalset.Height=this.pictureBox_degitalhen.Height/2;
+					this.pictureBox_degitalset.Width=wid/2;
+					this.pictureBox_degitalset.Height=hei/2;
 					this.pictureBox_degitalset.Image=new Bitmap(this.pictureBox_degitalset.Width,this.pictureBox_degitalset.Height);
 					Graphics gb1=Graphics.FromImage(this.pictureBox_degitalset.Image);
 					gb1.ResetTransform();
@@ -125,8 +125,8 @@ namespace WindowsApplication5
 			if(this.radioButton_afile.Checked==true) //アナログファイル指定の場合
 			{
 				this.pictureBox_analoghen.Image=Image.FromFile(this.textBox_afile.Text);
-				int wid=this. pictureBox_analoghen.Width;
-				int hei=this.pictureBox_analoghen.Height;
+				int wid=this.pictureBox_analoghen.Image.Width;
+				int hei=this.pictureBox_analoghen.Image.Height;
 
 				this.pictureBox_analoghen.SizeMode=PictureBoxSizeMode.Zoom;
 				//バーチャル背景の場合
@@ -144,13 +144,13 @@ namespace WindowsApplication5
 					if(wid<hei)
 					{
 						rate=(double)phei/(double)hei;
-						double d_d=this.pictureBox_analoghen.Width*rate;
+						double d_d=wid*rate;
 						rate_wid=(pwid-d_d)/2;
 					}
 					else
 					{
 						rate=(double)pwid/(double)wid;
-						double d_d=this.pictureBox_analoghen.Height*rate;
+						double d_d=hei*rate;
 						rate_hei=(phei-d_d)/2;
 					}
 					SolidBrush brBack = new SolidBrush(System.Drawing.Color.White);
@@ -166,8 +166,8 @@ namespace WindowsApplication5
 				else
 				{
 					this.pictureBox_analogset.Image=this.pictureBox_analoghen.Image;
-					this.pictureBox_analogset.Width=this.pictureBox_analoghen.Width/2;
-					this.pictureBox_analogset.Height=this.pictureBox_analoghen.Height/2;
+					this.pictureBox_analogset.Width=wid/2;
+					this.pictureBox_analogset.Height=hei/2;
 					this.pictureBox_analogset.Image=new Bitmap(this.pictureBox_analogset.Width,this.pictureBox_analogset.Height);
 					Graphics gb1=Graphics.FromImage(this.pictureBox_analogset.Image);
 					gb1.ResetTransform();

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -70,6 +71,27 @@ namespace WindowsApplication5.Tests
                 Form1.analog_hari = 0;
                 Ui.Call(form, "clock_read", Form1.clock_filename);
                 Assert.Equal(new object[] { true, false, 2 }, new object[] { Form1.degital_vir, Form1.analog_vir, Form1.analog_hari });
+            });
+        }
+
+        [Fact]
+        public void TheClockBackgroundsAreFittedToThePicturesOwnSize()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                Form1.degital_vir = false;
+                Form1.analog_vir = false;
+                object[] seen = null;
+                Ui.WhenShown("Form6", dialog =>
+                {
+                    // The shipped pictures, 400×120 and 400×400, are drawn at half their size.
+                    seen = new object[] { Ui.Get<Label>(dialog, "label_degitalsize").Text, Ui.Get<Label>(dialog, "label_analogsize").Text,
+                        ((Form6)dialog).pictureBox_degitalset.Image.Size, ((Form6)dialog).pictureBox_analogset.Image.Size };
+                    dialog.Close();
+                });
+                Ui.Get<MenuItem>(form, "menuItem18").PerformClick();
+                Assert.Equal(new object[] { "画像サイズは400×120です", "画像サイズは400×400です", new Size(200, 60), new Size(200, 200) }, seen);
             });
         }
     }
