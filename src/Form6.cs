@@ -168,6 +168,9 @@ namespace WindowsApplication5
 			//
 			InitializeComponent();
 
+			// The numeral style the dialog starts from; Load's time_ini then shows the saved one.
+			c_type = type;
+
 			// This is set after InitializeComponent so it overrides any TopMost value the
 			// initialization sets. It keeps this dialog above other top-most windows while it is
 			// open.
