@@ -88,7 +88,7 @@ namespace WindowsApplication5
             this.pictureBox_analogleft.Image = new Bitmap(this.pictureBox_analogleft.Width, this.pictureBox_analogleft.Height);
             Graphics graphics10 = Graphics.FromImage(this.pictureBox_analogleft.Image);
             Rectangle rectangle9 = new Rectangle(0, 0, this.pictureBox_analogleft.Width, this.pictureBox_analogleft.Height);
-            LinearGradientBrush brush12 = new LinearGradientBrush(rectangle4, this.pictureBox_analogbackcolor1.BackColor, this.pictureBox_analogbackcolor2.BackColor, LinearGradientMode.ForwardDiagonal);
+            LinearGradientBrush brush12 = new LinearGradientBrush(rectangle9, this.pictureBox_analogbackcolor1.BackColor, this.pictureBox_analogbackcolor2.BackColor, LinearGradientMode.ForwardDiagonal);
             graphics10.FillRectangle(brush12, rectangle9);
             this.pictureBox_analogcir.Image = new Bitmap(this.pictureBox_analogcir.Width, this.pictureBox_analogcir.Height);
             Graphics graphics11 = Graphics.FromImage(this.pictureBox_analogcir.Image);

@@ -28,6 +28,8 @@ namespace WindowsApplication5
 			//デジタル背景処理
 			if(this.radioButton_dfile.Checked==true) //デジタルファイル指定の場合
 			{
+				// The picture loaded before is used by nothing else: the boxes below hold copies.
+				if(this.pictureBox_degitalhen.Image!=null) this.pictureBox_degitalhen.Image.Dispose();
 				this.pictureBox_degitalhen.Image=Image.FromFile(this.textBox_dfile.Text);
 				// wid and hei are the loaded picture's own size, so the fit keeps its shape and
 				// the size label shows it.
@@ -73,6 +75,8 @@ namespace WindowsApplication5
 					// transparent.
 					gb1.FillRectangle(brBack,0,0,pwid,phei);
 					gb1.DrawImage(this.pictureBox_degitalhen.Image,(int)rate_wid,(int)rate_hei,(int)dwid,(int)dhei);
+					gb1.Dispose();
+					brBack.Dispose();
 				}
 				else
 				{
@@ -85,6 +89,7 @@ namespace WindowsApplication5
 					Graphics gb1=Graphics.FromImage(this.pictureBox_degitalset.Image);
 					gb1.ResetTransform();
 					gb1.DrawImage(this.pictureBox_degitalhen.Image,0,0,this.pictureBox_degitalset.Width,this.pictureBox_degitalset.Height);
+					gb1.Dispose();
 				}
 				this.label_degitalsize.Text="画像サイズは"+wid.ToString()+"×"+hei.ToString()+"です";
 			}
@@ -114,6 +119,7 @@ namespace WindowsApplication5
 				Graphics gb1=Graphics.FromImage(this.pictureBox_degitalset.Image);
 				back_chang(gb1,chk,this.pictureBox_degitalset.Width,this.pictureBox_degitalset.Height,
 					this.pictureBox_degitalbackcolor1.BackColor.ToArgb(),this.pictureBox_degitalbackcolor2.BackColor.ToArgb());
+				gb1.Dispose();
 			}
 			// The preview shows the same image object as the set box, not a copy.
 			this.pictureBox_degitalpre.Image=this.pictureBox_degitalset.Image;
@@ -124,6 +130,7 @@ namespace WindowsApplication5
 			//アナログ背景処理
 			if(this.radioButton_afile.Checked==true) //アナログファイル指定の場合
 			{
+				if(this.pictureBox_analoghen.Image!=null) this.pictureBox_analoghen.Image.Dispose();
 				this.pictureBox_analoghen.Image=Image.FromFile(this.textBox_afile.Text);
 				int wid=this.pictureBox_analoghen.Image.Width;
 				int hei=this.pictureBox_analoghen.Image.Height;
@@ -162,6 +169,8 @@ namespace WindowsApplication5
 					gb1.ResetTransform();
 					gb1.FillRectangle(brBack,0,0,pwid,phei);
 					gb1.DrawImage(this.pictureBox_analoghen.Image,(int)rate_wid,(int)rate_hei,(int)dwid,(int)dhei);
+					gb1.Dispose();
+					brBack.Dispose();
 				}
 				else
 				{
@@ -172,6 +181,7 @@ namespace WindowsApplication5
 					Graphics gb1=Graphics.FromImage(this.pictureBox_analogset.Image);
 					gb1.ResetTransform();
 					gb1.DrawImage(this.pictureBox_analoghen.Image,0,0,this.pictureBox_analogset.Width,this.pictureBox_analogset.Height);
+					gb1.Dispose();
 				}
 				this.label_analogsize.Text="画像サイズは"+wid.ToString()+"×"+hei.ToString()+"です";
 			}
@@ -200,6 +210,7 @@ namespace WindowsApplication5
 				Graphics gb1=Graphics.FromImage(this.pictureBox_analogset.Image);
 				back_chang(gb1,chk,this.pictureBox_analogset.Width,this.pictureBox_analogset.Height,
 					this.pictureBox_analogbackcolor1.BackColor.ToArgb(),this.pictureBox_analogbackcolor2.BackColor.ToArgb());
+				gb1.Dispose();
 			}
 			this.pictureBox_analogpre.Image=this.pictureBox_analogset.Image;
 		}
@@ -214,17 +225,23 @@ namespace WindowsApplication5
 			this.pictureBox_analogpre.BackgroundImage=this.pictureBox_analogset.Image;
 			timer_pre();
 			// A fresh bitmap keeps the layer over the background transparent except where the chk
-			// image draws.
+			// image draws. The old layer is disposed unless back_set left the set image there.
+			if(this.pictureBox_degitalpre.Image!=null&&this.pictureBox_degitalpre.Image!=this.pictureBox_degitalset.Image)
+				this.pictureBox_degitalpre.Image.Dispose();
 			this.pictureBox_degitalpre.Image=new Bitmap(this.pictureBox_degitalpre.Width,this.pictureBox_degitalpre.Height);
 			Graphics gb3=Graphics.FromImage(this.pictureBox_degitalpre.Image);
 			gb3.ResetTransform();
 			gb3.ScaleTransform(0.5f,0.5f);
 			gb3.DrawImage(this.pictureBox_degitalchk.Image,0,0);
+			gb3.Dispose();
+			if(this.pictureBox_analogpre.Image!=null&&this.pictureBox_analogpre.Image!=this.pictureBox_analogset.Image)
+				this.pictureBox_analogpre.Image.Dispose();
 			this.pictureBox_analogpre.Image=new Bitmap(this.pictureBox_analogpre.Width,this.pictureBox_analogpre.Height);
 			Graphics gb4=Graphics.FromImage(this.pictureBox_analogpre.Image);
 			gb4.ResetTransform();
 			gb4.ScaleTransform(0.5f,0.5f);
 			gb4.DrawImage(this.pictureBox_analogchk.Image,0,0);
+			gb4.Dispose();
 
 		}
 
@@ -452,11 +469,14 @@ namespace WindowsApplication5
 			this.pictureBox_time1.BackColor=this.colorDialog1.Color;
 			// The swatch shows time1 at the top fading to time2 at the bottom, drawn on a new
 			// bitmap of the box's size.
+			this.pictureBox_time3.Image.Dispose();
 			this.pictureBox_time3.Image=new Bitmap(this.pictureBox_time3.Width,this.pictureBox_time3.Height);
 			Graphics gra3 = Graphics.FromImage(this.pictureBox_time3.Image);
 			Rectangle rc5 = new Rectangle( 0 ,0 ,this.pictureBox_time3.Width,this.pictureBox_time3.Height);
 			LinearGradientBrush lgb5 = new LinearGradientBrush(rc5,this.pictureBox_time1.BackColor,this.pictureBox_time2.BackColor,LinearGradientMode.Vertical);
 			gra3.FillRectangle(lgb5,rc5);
+			gra3.Dispose();
+			lgb5.Dispose();
  
 		}
 
@@ -465,11 +485,14 @@ namespace WindowsApplication5
 			this.colorDialog1.Color=this.pictureBox_time2.BackColor;
 			this.colorDialog1.ShowDialog();
 			this.pictureBox_time2.BackColor=this.colorDialog1.Color;
+			this.pictureBox_time3.Image.Dispose();
 			this.pictureBox_time3.Image=new Bitmap(this.pictureBox_time3.Width,this.pictureBox_time3.Height);
 			Graphics gra3 = Graphics.FromImage(this.pictureBox_time3.Image);
 			Rectangle rc5 = new Rectangle( 0 ,0 ,this.pictureBox_time3.Width,this.pictureBox_time3.Height);
 			LinearGradientBrush lgb5 = new LinearGradientBrush(rc5,this.pictureBox_time1.BackColor,this.pictureBox_time2.BackColor,LinearGradientMode.Vertical);
 			gra3.FillRectangle(lgb5,rc5);
+			gra3.Dispose();
+			lgb5.Dispose();
 		}
 
 		private void button_fonttime_Click(object sender, System.EventArgs e)

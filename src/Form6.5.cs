@@ -34,22 +34,27 @@ namespace WindowsApplication5
 				case 0:
 					linBrush1 = new Drawing2D.LinearGradientBrush(rect, c, c, Drawing2D.LinearGradientMode.Vertical);
 					grf.FillRectangle(linBrush1, rect);
+					linBrush1.Dispose();
 					break;
 				case 1:
 					linBrush2 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.Vertical);
 					grf.FillRectangle(linBrush2, rect);
+					linBrush2.Dispose();
 					break;
 				case 2:
 					linBrush3 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.Horizontal);
 					grf.FillRectangle(linBrush3, rect);
+					linBrush3.Dispose();
 					break;
 				case 3:
 					linBrush4 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.BackwardDiagonal);
 					grf.FillRectangle(linBrush4, rect);
+					linBrush4.Dispose();
 					break;
 				case 4:
 					linBrush5 = new Drawing2D.LinearGradientBrush(rect, c, d, Drawing2D.LinearGradientMode.ForwardDiagonal);
 					grf.FillRectangle(linBrush5, rect);
+					linBrush5.Dispose();
 					break;
 				case 5:
 					gPath6 = new Drawing2D.GraphicsPath();
@@ -75,6 +80,8 @@ namespace WindowsApplication5
 					colors6[3] = c;
 					reftpGrBrush6.SurroundColors = colors6;
 					grf.FillPath(pGrBrush6, gPath6);
+					pGrBrush6.Dispose();
+					gPath6.Dispose();
 					break;
 				default:
 					gPath7 = new Drawing2D.GraphicsPath();
@@ -103,6 +110,8 @@ namespace WindowsApplication5
 					reftcolors10 = Color.Blue;
 					reftpGrBrush7.SurroundColors = colors7;
 					grf.FillPath(pGrBrush7, gPath7);
+					pGrBrush7.Dispose();
+					gPath7.Dispose();
 					break;
 			}
 		}
@@ -142,12 +151,15 @@ namespace WindowsApplication5
 				textBox_dfile.Enabled = false;
 				groupBox5.Enabled = true;
 			}
+			// The old drawings are used by nothing else: vei_pro draws the new ones after this.
+			if (pictureBox_degitalchk.Image != null) pictureBox_degitalchk.Image.Dispose();
 			pictureBox_degitalchk.Image = new Bitmap(pictureBox_degitalchk.Width, pictureBox_degitalchk.Height);
 			//使用するフォントのサイズ、デザインによって位置が異なるので注意
-			degitalClock(Graphics.FromImage(pictureBox_degitalchk.Image));
+			using (Graphics gd = Graphics.FromImage(pictureBox_degitalchk.Image)) degitalClock(gd);
 
+			if (pictureBox_analogchk.Image != null) pictureBox_analogchk.Image.Dispose();
 			pictureBox_analogchk.Image = new Bitmap(pictureBox_analogchk.Width, pictureBox_analogchk.Height);
-			DrawClock(Graphics.FromImage(pictureBox_analogchk.Image));
+			using (Graphics ga = Graphics.FromImage(pictureBox_analogchk.Image)) DrawClock(ga);
 
 		}
 
@@ -219,6 +231,7 @@ namespace WindowsApplication5
 				g.DrawString(date, fontday, grayBrush, dy + (int)(numericUpDown_dkagesize.Value/2), dm + (int)(numericUpDown_dkagesize.Value / 2));
 				//グレーでシャドウ
 				g.DrawString(strdate, fonttime, grayBrush, tx + (int)(numericUpDown_dkagesize.Value), ty + (int)(numericUpDown_dkagesize.Value));
+				grayBrush.Dispose();
 			}
 
 			// The match is against Japanese weekday names, so the Sunday and Saturday colours
@@ -229,14 +242,17 @@ namespace WindowsApplication5
 				case "日曜日":
 					SolidBrush sun = new SolidBrush(pictureBox_sun.BackColor);                    //添付、【SOLIBRUSH】を使います
 					g.DrawString(date, fontday, sun, dy, dm);                         //日曜の色
+					sun.Dispose();
 					break;
 				case "土曜日":
 					SolidBrush sat = new SolidBrush(pictureBox_sat.BackColor);                    //添付、【SOLIBRUSH】を使います
 					g.DrawString(date, fontday, sat, dy, dm);                         //土曜の色
+					sat.Dispose();
 					break;
 				default:
 					SolidBrush week = new SolidBrush(pictureBox_week.BackColor);                     //添付、【SOLIBRUSH】を使います
 					g.DrawString(date, fontday, week, dy, dm);                        //それ以外の色
+					week.Dispose();
 					break;
 			}
 			double wax0 = 45;
@@ -249,6 +265,9 @@ namespace WindowsApplication5
 			Rectangle tirect = new Rectangle((int)0, (int)0, (int)wax, (int)wax);
 			Drawing2D.LinearGradientBrush tibrush = new Drawing2D.LinearGradientBrush(tirect, back1, back2, Drawing2D.LinearGradientMode.Vertical);
 			g.DrawString(strdate, fonttime, tibrush, tx, ty);                     //時間のカラー指定を反映
+			tibrush.Dispose();
+			fontday.Dispose();
+			fonttime.Dispose();
 		}
 		
 	}

@@ -126,11 +126,15 @@ namespace WindowsApplication5
                                 break;
                             }
                     }
+                    font.Dispose();
+                    mojicolor.Dispose();
 
                     // This is set to 5 rather than 4 because the decrement below runs in the same
                     // pass.
                     count = 5;
                 }
+                br.Dispose();
+                br2.Dispose();
 
                 count -= 1;
             }
@@ -551,6 +555,18 @@ namespace WindowsApplication5
                 g.DrawLine(sec_aka_pen, p2, p_s);
                 g.DrawLine(sec_pen, p1, p_s2);
             }
+            pen.Dispose();
+            pen_aka.Dispose();
+            br_aka.Dispose();
+            hr_pen.Dispose();
+            hr_aka_pen.Dispose();
+            mi_pen.Dispose();
+            mi_aka_pen.Dispose();
+            sec_pen.Dispose();
+            sec_aka_pen.Dispose();
+            hr_br.Dispose();
+            mi_br.Dispose();
+            sec_br.Dispose();
         }
 
         private void CheckedChanged(object sender, System.EventArgs e)
