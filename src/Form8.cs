@@ -1509,25 +1509,26 @@ namespace WindowsApplication5 {
 		}
 
 		private void button_ok_Click(object sender, System.EventArgs e) {
-			option_set();
-			Close();
+			if(option_set()){
+				Close();
+			}
 		}
 
 		/// <summary>
-		/// Copies the dialog state back into the Form1 statics. Both file paths must exist, even
-		/// when the fill option is selected; otherwise it shows a message and returns without
-		/// saving anything, and OK still closes the dialog.
+		/// Copies the dialog state back into the Form1 statics and returns true. A file path must
+		/// exist where its screen uses an image; otherwise it shows a message and returns false
+		/// without saving anything, and OK leaves the dialog open.
 		/// </summary>
-		private void option_set(){
+		private bool option_set(){
 
 		//背景
-		if(!System.IO.File.Exists(textBox_kfile.Text)){
+		if(radioButton_kenfile.Checked && !System.IO.File.Exists(textBox_kfile.Text)){
 			System.Windows.Forms.MessageBox.Show("検索背景のファイル名が違います","ファイル確認");
-			return;
+			return false;
 		}
-		if(!System.IO.File.Exists(textBox_tfile.Text)){
+		if(radioButton_tryfile.Checked && !System.IO.File.Exists(textBox_tfile.Text)){
 			System.Windows.Forms.MessageBox.Show("トレーニング背景のファイル名が違います","ファイル確認");
-			return;
+			return false;
 		}
 		
 				Form1.ken_filename=textBox_kfile.Text;
@@ -1581,8 +1582,12 @@ namespace WindowsApplication5 {
 			if(radioButton_cur3.Checked){Form1.cur_pointer=2;}
 
 		//透過
-			Form1.toushi=int.Parse(textBox1.Text);
-		
+			// An empty field keeps the value the scroll bar shows; a typed value is limited to
+			// 20-100 as Enter does.
+			int myValue;
+			if(!int.TryParse(textBox1.Text, out myValue)){myValue=hScrollBar1.Value;}
+			Form1.toushi=Math.Min(Math.Max(myValue,20),100);
+			return true;
 		}
 
 		private void button5_Click(object sender, System.EventArgs e) {
@@ -1590,7 +1595,13 @@ namespace WindowsApplication5 {
 		}
 
 		private void button_cls_Click(object sender, System.EventArgs e) {
+			// As at load: option_ini reads the stored opacity from the text box.
+			textBox1.Text = Form1.toushi.ToString();
 			option_ini();
+			hScrollBar1.Value = Form1.toushi;
+			to_chack();
+			burh_box();
+			back_set();
 		}
 		/// <summary>
 		/// Redraws the small swatch next to each fill type from the current first and second
@@ -1732,16 +1743,16 @@ namespace WindowsApplication5 {
 
 		/// <summary>
 		/// Rebuilds both preview images from the current controls. It returns before drawing either
-		/// preview if either file path does not exist, so a missing training file also blocks the
-		/// search preview, even when both screens use a fill.
+		/// preview if a screen that uses an image has no such file, so a missing training file
+		/// also blocks the search preview.
 		/// </summary>
 		private void back_set(){
 
-		if(!System.IO.File.Exists(textBox_kfile.Text)){
+		if(radioButton_kenfile.Checked && !System.IO.File.Exists(textBox_kfile.Text)){
 			System.Windows.Forms.MessageBox.Show("検索のファイル名が違います","ファイル確認");
 			return;
 		}
-		if(!System.IO.File.Exists(textBox_tfile.Text)){
+		if(radioButton_tryfile.Checked && !System.IO.File.Exists(textBox_tfile.Text)){
 			System.Windows.Forms.MessageBox.Show("トレーニングのファイル名が違います","ファイル確認");
 
 			return;

@@ -93,6 +93,77 @@ namespace WindowsApplication5.Tests
         }
 
         [Fact]
+        public void TheOptionsResetRestoresTheStoredOpacityAndOkWithAnEmptyFieldKeepsIt()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                int saved = Form1.toushi;
+                Form1.toushi = 60;
+                object[] seen = new object[3];
+                Ui.WhenShown("Form8", dialog =>
+                {
+                    TextBox box = Ui.Get<TextBox>(dialog, "textBox1");
+                    try
+                    {
+                        box.Text = "45";
+                        Ui.Get<Button>(dialog, "button_cls").PerformClick();
+                        seen[0] = box.Text;
+                        seen[1] = Form1.toushi;
+                        box.Text = "";
+                        Ui.Get<Button>(dialog, "button_ok").PerformClick();
+                        seen[2] = Form1.toushi;
+                    }
+                    finally
+                    {
+                        dialog.Close();
+                    }
+                });
+                Menu(form, "menuItem9");
+                Form1.toushi = saved;
+                Assert.Equal(new object[] { "60", 60, 60 }, seen);
+            });
+        }
+
+        [Fact]
+        public void OkSavesTheOptionsWhenAFilledBackgroundHasNoImageFile()
+        {
+            Ui.Run(form =>
+            {
+                Ui.Key(form, Keys.F1);
+                string[] files = { Form1.ken_filename, Form1.try_filename };
+                bool[] saved = { Form1.ken_backfile, Form1.try_backfile, Form1.op_title };
+                string[] message = null;
+                bool stayed = false;
+                Ui.WhenShown("Form8", dialog =>
+                {
+                    Ui.Get<RadioButton>(dialog, "radioButton_kenfill").Checked = true;
+                    Ui.Get<RadioButton>(dialog, "radioButton_tryfile").Checked = true;
+                    Ui.Get<TextBox>(dialog, "textBox_kfile").Text = "";
+                    Ui.Get<TextBox>(dialog, "textBox_tfile").Text = "";
+                    Ui.Get<CheckBox>(dialog, "checkBox_title").Checked = !saved[2];
+                    // The training screen still wants its missing image: OK says so and stays open.
+                    message = Ui.WhenShown("MessageBoxForm", box => box.Close());
+                    Button ok = Ui.Get<Button>(dialog, "button_ok");
+                    ok.PerformClick();
+                    stayed = dialog.Visible;
+                    Ui.Get<RadioButton>(dialog, "radioButton_tryfill").Checked = true;
+                    if (stayed) ok.PerformClick(); else dialog.Close();
+                });
+                Menu(form, "menuItem9");
+                bool[] stored = { Form1.ken_backfile, Form1.try_backfile, Form1.op_title };
+                Form1.ken_filename = files[0];
+                Form1.try_filename = files[1];
+                Form1.ken_backfile = saved[0];
+                Form1.try_backfile = saved[1];
+                Form1.op_title = saved[2];
+                Assert.Equal("ファイル確認", message[0]);
+                Assert.True(stayed);
+                Assert.Equal(new[] { false, false, !saved[2] }, stored);
+            });
+        }
+
+        [Fact]
         public void TheDataWindowDrawsInTheChosenFace()
         {
             Ui.Run(form =>
