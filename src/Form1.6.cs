@@ -389,9 +389,9 @@ namespace WindowsApplication5
             // File names are built from the prefecture name. Image.FromFile throws if the gif is
             // missing, so each prefecture needs its outline, flag and emblem files, and Tokyo also
             // needs its symbol file.
-            g1.DrawImage(Image.FromFile(path + "/image/都道府県地形/" + kenname + ".gif"), 10, 0);
-            g1.DrawImage(Image.FromFile(path + "/image/都道府県旗/" + kenname + "_県旗.gif"), 10, 120, 90, 60);
-            g1.DrawImage(Image.FromFile(path + "/image/都道府県章/" + kenname + "_県章.gif"), 25, 215, 60, 60);
+            using (Image im = Image.FromFile(path + "/image/都道府県地形/" + kenname + ".gif")) g1.DrawImage(im, 10, 0);
+            using (Image im = Image.FromFile(path + "/image/都道府県旗/" + kenname + "_県旗.gif")) g1.DrawImage(im, 10, 120, 90, 60);
+            using (Image im = Image.FromFile(path + "/image/都道府県章/" + kenname + "_県章.gif")) g1.DrawImage(im, 25, 215, 60, 60);
 
             print_string("[県旗]", 31, 186, "DimGray", 10, 1);
             print_string("[県旗]", 30, 185, "Fcolor", 10, 1);
@@ -399,7 +399,7 @@ namespace WindowsApplication5
             print_string("[県章]", 30, 280, "Fcolor", 10, 1);
             if (kenname == "東京都")
             {
-                g1.DrawImage(Image.FromFile(path + "/image/都道府県旗/" + kenname + "シンボル.gif"), 10, 310, 90, 60);
+                using (Image im = Image.FromFile(path + "/image/都道府県旗/" + kenname + "シンボル.gif")) g1.DrawImage(im, 10, 310, 90, 60);
                 print_string("[都のシンボル]", 5, 376, "DimGray", 10, 1);
                 print_string("[都のシンボル]", 5, 375, "Fcolor", 10, 1);
             }
@@ -410,6 +410,7 @@ namespace WindowsApplication5
                 // shown.
                 pictureBox1.Height = 300;
             }
+            g1.Dispose();
 
             // 都道府県データ表示
             int kennum = tb_point_set();
@@ -460,6 +461,7 @@ namespace WindowsApplication5
             Color fc = System.Drawing.ColorTranslator.FromHtml(piccolor);
             SolidBrush fsb = new SolidBrush(fc);
             g1.DrawString(printstr, fnt, fsb, curx, cury);
+            fsb.Dispose(); fnt.Dispose(); g1.Dispose();
         }
         private int tb_point_set()
         {

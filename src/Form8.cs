@@ -531,6 +531,7 @@ namespace WindowsApplication5 {
             // 
             // radioButton_kenfill
             // 
+            this.radioButton_kenfill.Checked = true;
             this.radioButton_kenfill.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_kenfill.Location = new System.Drawing.Point(12, 55);
             this.radioButton_kenfill.Name = "radioButton_kenfill";
@@ -771,7 +772,6 @@ namespace WindowsApplication5 {
             // 
             // radioButton_kenfile
             // 
-            this.radioButton_kenfile.Checked = true;
             this.radioButton_kenfile.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_kenfile.Location = new System.Drawing.Point(12, 7);
             this.radioButton_kenfile.Name = "radioButton_kenfile";
@@ -806,6 +806,7 @@ namespace WindowsApplication5 {
             // 
             // radioButton_tryfill
             // 
+            this.radioButton_tryfill.Checked = true;
             this.radioButton_tryfill.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_tryfill.Location = new System.Drawing.Point(12, 55);
             this.radioButton_tryfill.Name = "radioButton_tryfill";
@@ -1046,7 +1047,6 @@ namespace WindowsApplication5 {
             // 
             // radioButton_tryfile
             // 
-            this.radioButton_tryfile.Checked = true;
             this.radioButton_tryfile.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_tryfile.Location = new System.Drawing.Point(12, 7);
             this.radioButton_tryfile.Name = "radioButton_tryfile";
@@ -1763,12 +1763,11 @@ namespace WindowsApplication5 {
 		pictureBox_kenpre.BackgroundImage = null;
 		if(radioButton_kenfile.Checked){
 				//ファイルの場合
+				if(pictureBox_kenhen.Image!=null){pictureBox_kenhen.Image.Dispose();}
 				pictureBox_kenhen.Image = System.Drawing.Image.FromFile(textBox_kfile.Text);
-				// The width and height are read before SizeMode becomes AutoSize, so they are the
-				// box's earlier size rather than the loaded image's size. The scale factor and the
-				// drawn size are computed from these values.
-				int picturew = pictureBox_kenhen.Width;
-				int pictureh = pictureBox_kenhen.Height;
+				// The scale factor and the drawn size are computed from the loaded image's size.
+				int picturew = pictureBox_kenhen.Image.Width;
+				int pictureh = pictureBox_kenhen.Image.Height;
 				pictureBox_kenhen.SizeMode=System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 				if(checkBox_kenvir.Checked){
 					//中央で
@@ -1786,14 +1785,11 @@ namespace WindowsApplication5 {
 					// 150, so kyoriy = (60-150)/2 = -45 and the picture overflows top and bottom.
 					if(picturew < pictureh){
 					pp = (double)kenpre_h /(double)pictureh ;
-					// This uses the width after the AutoSize change, while picw below uses the
-					// width captured before it, so the centring offset and the drawn width can
-					// come from different sizes.
-					double picw0 =(double)pictureBox_kenhen.Width*pp;
+					double picw0 =(double)picturew*pp;
 					kyorix=(kenpre_w-picw0)/2;
 					}else{
 					pp = (double)kenpre_w /(double)picturew ;
-					double pich0 =(double)pictureBox_kenhen.Height*pp;
+					double pich0 =(double)pictureh*pp;
 					kyoriy=(kenpre_h-pich0)/2;
 					}
 
@@ -1850,9 +1846,10 @@ namespace WindowsApplication5 {
 			pictureBox_trypre.BackgroundImage = null;
 			if(radioButton_tryfile.Checked){
 				//ファイルの場合
+				if(pictureBox_tryhen.Image!=null){pictureBox_tryhen.Image.Dispose();}
 				pictureBox_tryhen.Image = System.Drawing.Image.FromFile(textBox_tfile.Text);
-				int picturew = pictureBox_tryhen.Width;
-				int pictureh = pictureBox_tryhen.Height;
+				int picturew = pictureBox_tryhen.Image.Width;
+				int pictureh = pictureBox_tryhen.Image.Height;
 				pictureBox_tryhen.SizeMode=System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 				if(checkBox_tryvir.Checked){
 					//中央で
@@ -1865,11 +1862,11 @@ namespace WindowsApplication5 {
 					double kyoriy =0;
 					if(picturew < pictureh){
 						pp = (double)trypre_h /(double)pictureh ;
-						double picw0 =(double)pictureBox_tryhen.Width*pp;
+						double picw0 =(double)picturew*pp;
 						kyorix=(trypre_w-picw0)/2;
 					}else{
 						pp = (double)trypre_w /(double)picturew ;
-						double pich0 =(double)pictureBox_tryhen.Height*pp;
+						double pich0 =(double)pictureh*pp;
 						kyoriy=(trypre_h-pich0)/2;
 					}
 

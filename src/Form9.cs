@@ -378,6 +378,7 @@ namespace WindowsApplication5
 			SolidBrush br2 = new SolidBrush(ColorTranslator.FromHtml(piccolor))	;
 			Graphics gr  = Graphics.FromImage(pictureBox3.Image);
 			gr.DrawString(printstr, font, br2,curx, cury);
+			gr.Dispose(); br2.Dispose(); font.Dispose();
 
 		}
 /// <summary>
@@ -408,6 +409,7 @@ namespace WindowsApplication5
 			gPath.AddString(printstr, new FontFamily( "Arial" ), 0, fsize, new Point(curx,cury), StringFormat.GenericDefault);
 			gr.FillPath(Brush2,gPath);
 			gr.DrawPath(Pens.Black, gPath);
+			gPath.Dispose(); Brush2.Dispose(); font.Dispose(); gr.Dispose();
 
 		}
 /// <summary>
@@ -479,6 +481,7 @@ namespace WindowsApplication5
 				case "FillEllipse": gr.FillEllipse(br,curx1,cury1,curx2,cury2);break;
 				case "FillPolygon" : break;
 			}
+			gr.Dispose(); br.Dispose(); pn.Dispose();
 		}
 
 /// <summary>
@@ -507,6 +510,7 @@ namespace WindowsApplication5
 			seiseki_writer(Form1.seiseki_name);
 			// A fresh bitmap is needed here. Drawing over the old one would lay the zeros over the
 			// previous numbers.
+			pictureBox3.Image.Dispose();
 			pictureBox3.Image = new Bitmap(pictureBox3.Width,pictureBox3.Height);
 			box_set(10,10);
 			seiseki_meg();
