@@ -531,6 +531,7 @@ namespace WindowsApplication5 {
             // 
             // radioButton_kenfill
             // 
+            this.radioButton_kenfill.Checked = true;
             this.radioButton_kenfill.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_kenfill.Location = new System.Drawing.Point(12, 55);
             this.radioButton_kenfill.Name = "radioButton_kenfill";
@@ -771,7 +772,6 @@ namespace WindowsApplication5 {
             // 
             // radioButton_kenfile
             // 
-            this.radioButton_kenfile.Checked = true;
             this.radioButton_kenfile.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_kenfile.Location = new System.Drawing.Point(12, 7);
             this.radioButton_kenfile.Name = "radioButton_kenfile";
@@ -806,6 +806,7 @@ namespace WindowsApplication5 {
             // 
             // radioButton_tryfill
             // 
+            this.radioButton_tryfill.Checked = true;
             this.radioButton_tryfill.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_tryfill.Location = new System.Drawing.Point(12, 55);
             this.radioButton_tryfill.Name = "radioButton_tryfill";
@@ -1046,7 +1047,6 @@ namespace WindowsApplication5 {
             // 
             // radioButton_tryfile
             // 
-            this.radioButton_tryfile.Checked = true;
             this.radioButton_tryfile.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
             this.radioButton_tryfile.Location = new System.Drawing.Point(12, 7);
             this.radioButton_tryfile.Name = "radioButton_tryfile";
@@ -1509,25 +1509,26 @@ namespace WindowsApplication5 {
 		}
 
 		private void button_ok_Click(object sender, System.EventArgs e) {
-			option_set();
-			Close();
+			if(option_set()){
+				Close();
+			}
 		}
 
 		/// <summary>
-		/// Copies the dialog state back into the Form1 statics. Both file paths must exist, even
-		/// when the fill option is selected; otherwise it shows a message and returns without
-		/// saving anything, and OK still closes the dialog.
+		/// Copies the dialog state back into the Form1 statics and returns true. A file path must
+		/// exist where its screen uses an image; otherwise it shows a message and returns false
+		/// without saving anything, and OK leaves the dialog open.
 		/// </summary>
-		private void option_set(){
+		private bool option_set(){
 
 		//背景
-		if(!System.IO.File.Exists(textBox_kfile.Text)){
+		if(radioButton_kenfile.Checked && !System.IO.File.Exists(textBox_kfile.Text)){
 			System.Windows.Forms.MessageBox.Show("検索背景のファイル名が違います","ファイル確認");
-			return;
+			return false;
 		}
-		if(!System.IO.File.Exists(textBox_tfile.Text)){
+		if(radioButton_tryfile.Checked && !System.IO.File.Exists(textBox_tfile.Text)){
 			System.Windows.Forms.MessageBox.Show("トレーニング背景のファイル名が違います","ファイル確認");
-			return;
+			return false;
 		}
 		
 				Form1.ken_filename=textBox_kfile.Text;
@@ -1581,8 +1582,12 @@ namespace WindowsApplication5 {
 			if(radioButton_cur3.Checked){Form1.cur_pointer=2;}
 
 		//透過
-			Form1.toushi=int.Parse(textBox1.Text);
-		
+			// An empty field keeps the value the scroll bar shows; a typed value is limited to
+			// 20-100 as Enter does.
+			int myValue;
+			if(!int.TryParse(textBox1.Text, out myValue)){myValue=hScrollBar1.Value;}
+			Form1.toushi=Math.Min(Math.Max(myValue,20),100);
+			return true;
 		}
 
 		private void button5_Click(object sender, System.EventArgs e) {
@@ -1590,7 +1595,13 @@ namespace WindowsApplication5 {
 		}
 
 		private void button_cls_Click(object sender, System.EventArgs e) {
+			// As at load: option_ini reads the stored opacity from the text box.
+			textBox1.Text = Form1.toushi.ToString();
 			option_ini();
+			hScrollBar1.Value = Form1.toushi;
+			to_chack();
+			burh_box();
+			back_set();
 		}
 		/// <summary>
 		/// Redraws the small swatch next to each fill type from the current first and second
@@ -1732,16 +1743,16 @@ namespace WindowsApplication5 {
 
 		/// <summary>
 		/// Rebuilds both preview images from the current controls. It returns before drawing either
-		/// preview if either file path does not exist, so a missing training file also blocks the
-		/// search preview, even when both screens use a fill.
+		/// preview if a screen that uses an image has no such file, so a missing training file
+		/// also blocks the search preview.
 		/// </summary>
 		private void back_set(){
 
-		if(!System.IO.File.Exists(textBox_kfile.Text)){
+		if(radioButton_kenfile.Checked && !System.IO.File.Exists(textBox_kfile.Text)){
 			System.Windows.Forms.MessageBox.Show("検索のファイル名が違います","ファイル確認");
 			return;
 		}
-		if(!System.IO.File.Exists(textBox_tfile.Text)){
+		if(radioButton_tryfile.Checked && !System.IO.File.Exists(textBox_tfile.Text)){
 			System.Windows.Forms.MessageBox.Show("トレーニングのファイル名が違います","ファイル確認");
 
 			return;
@@ -1752,12 +1763,11 @@ namespace WindowsApplication5 {
 		pictureBox_kenpre.BackgroundImage = null;
 		if(radioButton_kenfile.Checked){
 				//ファイルの場合
+				if(pictureBox_kenhen.Image!=null){pictureBox_kenhen.Image.Dispose();}
 				pictureBox_kenhen.Image = System.Drawing.Image.FromFile(textBox_kfile.Text);
-				// The width and height are read before SizeMode becomes AutoSize, so they are the
-				// box's earlier size rather than the loaded image's size. The scale factor and the
-				// drawn size are computed from these values.
-				int picturew = pictureBox_kenhen.Width;
-				int pictureh = pictureBox_kenhen.Height;
+				// The scale factor and the drawn size are computed from the loaded image's size.
+				int picturew = pictureBox_kenhen.Image.Width;
+				int pictureh = pictureBox_kenhen.Image.Height;
 				pictureBox_kenhen.SizeMode=System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 				if(checkBox_kenvir.Checked){
 					//中央で
@@ -1775,14 +1785,11 @@ namespace WindowsApplication5 {
 					// 150, so kyoriy = (60-150)/2 = -45 and the picture overflows top and bottom.
 					if(picturew < pictureh){
 					pp = (double)kenpre_h /(double)pictureh ;
-					// This uses the width after the AutoSize change, while picw below uses the
-					// width captured before it, so the centring offset and the drawn width can
-					// come from different sizes.
-					double picw0 =(double)pictureBox_kenhen.Width*pp;
+					double picw0 =(double)picturew*pp;
 					kyorix=(kenpre_w-picw0)/2;
 					}else{
 					pp = (double)kenpre_w /(double)picturew ;
-					double pich0 =(double)pictureBox_kenhen.Height*pp;
+					double pich0 =(double)pictureh*pp;
 					kyoriy=(kenpre_h-pich0)/2;
 					}
 
@@ -1839,9 +1846,10 @@ namespace WindowsApplication5 {
 			pictureBox_trypre.BackgroundImage = null;
 			if(radioButton_tryfile.Checked){
 				//ファイルの場合
+				if(pictureBox_tryhen.Image!=null){pictureBox_tryhen.Image.Dispose();}
 				pictureBox_tryhen.Image = System.Drawing.Image.FromFile(textBox_tfile.Text);
-				int picturew = pictureBox_tryhen.Width;
-				int pictureh = pictureBox_tryhen.Height;
+				int picturew = pictureBox_tryhen.Image.Width;
+				int pictureh = pictureBox_tryhen.Image.Height;
 				pictureBox_tryhen.SizeMode=System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 				if(checkBox_tryvir.Checked){
 					//中央で
@@ -1854,11 +1862,11 @@ namespace WindowsApplication5 {
 					double kyoriy =0;
 					if(picturew < pictureh){
 						pp = (double)trypre_h /(double)pictureh ;
-						double picw0 =(double)pictureBox_tryhen.Width*pp;
+						double picw0 =(double)picturew*pp;
 						kyorix=(trypre_w-picw0)/2;
 					}else{
 						pp = (double)trypre_w /(double)picturew ;
-						double pich0 =(double)pictureBox_tryhen.Height*pp;
+						double pich0 =(double)pictureh*pp;
 						kyoriy=(trypre_h-pich0)/2;
 					}
 
