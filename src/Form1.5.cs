@@ -27,11 +27,13 @@ namespace WindowsApplication5
 			        System.Drawing.Drawing2D.LinearGradientBrush grb;
         			grb=new System.Drawing.Drawing2D.LinearGradientBrush(Rectangle1,c1,c1,System.Drawing.Drawing2D.LinearGradientMode.Vertical );
                     grf.FillRectangle (grb,Rectangle1);//填充
+                    grb.Dispose();
 			        break;
 		        case 1:
 			         System.Drawing.Drawing2D.LinearGradientBrush Lbrush;
                      Lbrush=new System.Drawing.Drawing2D.LinearGradientBrush(Rectangle1,c1,c2,System.Drawing.Drawing2D.LinearGradientMode.Vertical );
                      grf.FillRectangle (Lbrush,Rectangle1);//填充
+                     Lbrush.Dispose();
 			        break;
 		        // Cases 1 to 4 differ only in gradient direction: vertical, horizontal, backward
 		        // diagonal, forward diagonal.
@@ -39,16 +41,19 @@ namespace WindowsApplication5
                          System.Drawing.Drawing2D.LinearGradientBrush Lbrush1;
                          Lbrush1 = new System.Drawing.Drawing2D.LinearGradientBrush(Rectangle1, c1, c2, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
                         grf.FillRectangle(Lbrush1, Rectangle1);//填充
+                        Lbrush1.Dispose();
 			        break;
 		        case 3:
                         System.Drawing.Drawing2D.LinearGradientBrush Lbrush2;
                         Lbrush2 = new System.Drawing.Drawing2D.LinearGradientBrush(Rectangle1, c1, c2, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal);
                         grf.FillRectangle(Lbrush2, Rectangle1);//填充
+                        Lbrush2.Dispose();
 			        break;
 		        case 4:
                         System.Drawing.Drawing2D.LinearGradientBrush Lbrush3;
                         Lbrush3 = new System.Drawing.Drawing2D.LinearGradientBrush(Rectangle1, c1, c2, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
                         grf.FillRectangle(Lbrush3, Rectangle1);//填充
+                        Lbrush3.Dispose();
 			        break;
 		        // The path gradient blends from the centre of the rectangle out to c1 at all four
 		        // corners.
@@ -64,6 +69,7 @@ namespace WindowsApplication5
                     Brush2 = new System.Drawing.Drawing2D.PathGradientBrush(Path);
                     Brush2.SurroundColors = new Color[] { c1, c1, c1, c1 };
 			        grf.FillPath (Brush2,Path);
+			        Brush2.Dispose(); Path.Dispose();
 			        break;
 		        default:
 			         System.Drawing.Drawing2D.GraphicsPath Path1;
@@ -76,8 +82,11 @@ namespace WindowsApplication5
                     // above.
                     Brush.SurroundColors = new Color[] { Color.Magenta, Color.Yellow, Color.Red, Color.Blue };
 			        grf.FillPath (Brush,Path1);
+			        Brush.Dispose(); Path1.Dispose();
 			        break;
 	        }
+            // Every caller hands in a Graphics made for this call alone.
+            grf.Dispose();
         }
 
         /// <summary>
@@ -91,10 +100,10 @@ namespace WindowsApplication5
             if (ken_backfile == true)
             {
                 pictureBox_kenfile.SizeMode = PictureBoxSizeMode.StretchImage;
+                if (pictureBox_kenfile.Image != null) pictureBox_kenfile.Image.Dispose();
                 pictureBox_kenfile.Image = Image.FromFile(ken_filename);
-                // These are the control's size, not the picture's pixel size. With StretchImage
-                // the file is shown at this size, and its aspect ratio is taken from the control.
-                int file_pw = pictureBox_kenfile.Width, file_ph = pictureBox_kenfile.Height;
+                // These are the picture's own pixel size, so the fit below keeps its shape.
+                int file_pw = pictureBox_kenfile.Image.Width, file_ph = pictureBox_kenfile.Image.Height;
                 // Fits the file inside the pictureBox1 area without distortion and centres it on
                 // white.
                 if (KenVirtualSize == true)
@@ -109,7 +118,7 @@ namespace WindowsApplication5
                     if (file_pw < file_ph)
                     {
                         ratio_pic = (double)main_ph / (double)file_ph;
-                        double p_w = pictureBox_kenfile.Width * ratio_pic;
+                        double p_w = file_pw * ratio_pic;
                         offsetx = (main_pw - p_w) / 2;
                     }
                     else
@@ -118,7 +127,7 @@ namespace WindowsApplication5
                         // target width and centred down. For example, a 400x200 source in 800x600
                         // gives ratio 2 and height 400, so offsety = (600-400)/2 = 100.
                         ratio_pic = (double)main_pw / (double)file_pw;
-                        double p_h = pictureBox_kenfile.Height * ratio_pic;
+                        double p_h = file_ph * ratio_pic;
                         offsety = (main_ph - p_h) / 2;
 
                     }
@@ -175,8 +184,9 @@ namespace WindowsApplication5
             if (try_backfile == true)
             {
                 pictureBox_tryfile.SizeMode = PictureBoxSizeMode.StretchImage;
+                if (pictureBox_tryfile.Image != null) pictureBox_tryfile.Image.Dispose();
                 pictureBox_tryfile.Image = Image.FromFile(try_filename);
-                int file_pw = pictureBox_tryfile.Width, file_ph = pictureBox_tryfile.Height;
+                int file_pw = pictureBox_tryfile.Image.Width, file_ph = pictureBox_tryfile.Image.Height;
                 if (TryVirtualSize == true)
                 {
                     int main_pw = pictureBox1.Width, main_ph = pictureBox1.Height;
@@ -186,13 +196,13 @@ namespace WindowsApplication5
                     if (file_pw < file_ph)
                     {
                         ratio_pic = (double)main_ph / (double)file_ph;
-                        double p_w = pictureBox_tryfile.Width * ratio_pic;
+                        double p_w = file_pw * ratio_pic;
                         offsetx = (main_pw - p_w) / 2;
                     }
                     else
                     {
                         ratio_pic = (double)main_pw / (double)file_pw;
-                        double p_h = pictureBox_tryfile.Height * ratio_pic;
+                        double p_h = file_ph * ratio_pic;
                         offsety = (main_ph - p_h) / 2;
 
                     }
@@ -245,8 +255,9 @@ namespace WindowsApplication5
             if (degital_backfile == true)
             {
                 pictureBox_degitalfile.SizeMode = PictureBoxSizeMode.StretchImage;
+                if (pictureBox_degitalfile.Image != null) pictureBox_degitalfile.Image.Dispose();
                 pictureBox_degitalfile.Image = Image.FromFile(degital_filename);
-                int file_pw = pictureBox_degitalfile.Width, file_ph = pictureBox_degitalfile.Height;
+                int file_pw = pictureBox_degitalfile.Image.Width, file_ph = pictureBox_degitalfile.Image.Height;
                 if (degital_vir == true)
                 {
                     int main_pw = pictureBox1.Width, main_ph = pictureBox1.Height;
@@ -256,13 +267,13 @@ namespace WindowsApplication5
                     if (file_pw < file_ph)
                     {
                         ratio_pic = (double)main_ph / (double)file_ph;
-                        double p_w = pictureBox_degitalfile.Width * ratio_pic;
+                        double p_w = file_pw * ratio_pic;
                         offsetx = (main_pw - p_w) / 2;
                     }
                     else
                     {
                         ratio_pic = (double)main_pw / (double)file_pw;
-                        double p_h = pictureBox_degitalfile.Height * ratio_pic;
+                        double p_h = file_ph * ratio_pic;
                         offsety = (main_ph - p_h) / 2;
 
                     }
@@ -305,8 +316,9 @@ namespace WindowsApplication5
             if (analog_backfile == true)
             {
                 pictureBox_analogfile.SizeMode = PictureBoxSizeMode.StretchImage;
+                if (pictureBox_analogfile.Image != null) pictureBox_analogfile.Image.Dispose();
                 pictureBox_analogfile.Image = Image.FromFile(analog_filename);
-                int file_pw = pictureBox_analogfile.Width, file_ph = pictureBox_analogfile.Height;
+                int file_pw = pictureBox_analogfile.Image.Width, file_ph = pictureBox_analogfile.Image.Height;
                 if (analog_vir == true)
                 {
                     int main_pw = pictureBox3.Width, main_ph = pictureBox3.Height;
@@ -316,13 +328,13 @@ namespace WindowsApplication5
                     if (file_pw < file_ph)
                     {
                         ratio_pic = (double)main_ph / (double)file_ph;
-                        double p_w = pictureBox_analogfile.Width * ratio_pic;
+                        double p_w = file_pw * ratio_pic;
                         offsetx = (main_pw - p_w) / 2;
                     }
                     else
                     {
                         ratio_pic = (double)main_pw / (double)file_pw;
-                        double p_h = pictureBox_analogfile.Height * ratio_pic;
+                        double p_h = file_ph * ratio_pic;
                         offsety = (main_ph - p_h) / 2;
 
                     }

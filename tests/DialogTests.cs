@@ -164,6 +164,33 @@ namespace WindowsApplication5.Tests
         }
 
         [Fact]
+        public void AFittedSearchBackgroundKeepsThePicturesShape()
+        {
+            Ui.Run(form =>
+            {
+                string file = Path.Combine(Path.GetTempPath(), "tall.png");
+                using (Bitmap tall = new Bitmap(100, 400))
+                {
+                    using (Graphics g = Graphics.FromImage(tall)) g.Clear(Color.Red);
+                    tall.Save(file);
+                }
+                string name = Form1.ken_filename;
+                bool[] saved = { Form1.ken_backfile, Form1.KenVirtualSize };
+                Form1.ken_filename = file;
+                Form1.ken_backfile = true;
+                Form1.KenVirtualSize = true;
+                Ui.Key(form, Keys.F1);
+                Bitmap back = (Bitmap)Ui.Get<PictureBox>(form, "pictureBox_kenback").Image;
+                Form1.ken_filename = name;
+                Form1.ken_backfile = saved[0];
+                Form1.KenVirtualSize = saved[1];
+                // A tall picture fills the height and is centred across, with white at the sides.
+                Assert.Equal(new[] { Color.White.ToArgb(), Color.Red.ToArgb() },
+                    new[] { back.GetPixel(2, back.Height / 2).ToArgb(), back.GetPixel(back.Width / 2, back.Height / 2).ToArgb() });
+            });
+        }
+
+        [Fact]
         public void TheDataWindowDrawsInTheChosenFace()
         {
             Ui.Run(form =>
