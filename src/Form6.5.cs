@@ -183,18 +183,19 @@ namespace WindowsApplication5
 				strtime0 = strdate.Substring(0, index);
 				// Takes the text before the first ':' as the hour and subtracts 12, so it assumes
 				// ToLongTimeString gives a 24-hour time with the hour first. Example: "15:04:09"
-				// gives 3, shown as "PM 3:04:09"; "12:30:00" gives 0, shown as "PM 0:30:00". If
-				// the culture's format has no leading number, int.Parse throws.
+				// gives 3, shown as "PM 3:04:09"; noon and midnight show as 12, so "12:30:00" is
+				// "PM 12:30:00" and "0:30:00" is "AM 12:30:00". If the culture's format has no
+				// leading number, int.Parse throws.
 				time0 = int.Parse(strtime0) - 12;
 				if (time0 >= 0)
 				{
-					strdate = "PM "+ time0+ strdate.Substring(index, length - index);
+					strdate = "PM "+ (time0 == 0 ? 12 : time0)+ strdate.Substring(index, length - index);
 				}
 				else
 				{
 					// Morning times keep the original text, so "09:15:00" becomes "AM 09:15:00",
 					// with no zero stripped.
-					strdate = "AM " + strdate;
+					strdate = "AM " + (time0 == -12 ? "12" + strdate.Substring(index, length - index) : strdate);
 				}
 			}
 			else
