@@ -727,8 +727,8 @@ namespace WindowsApplication5
 			else{
 				owari=ranku_life<=0;
 			}
-			// 重複なしでは全部の都道府県を出題したら終わり
-			if(tyr_quesduel&&try_que>=try_all){
+			// 不正解数までの出題も、重複なしの出題も、47問（全部の都道府県）で終わり
+			if(try_que>=try_all){
 				owari=true;
 			}
 			if(owari){

@@ -108,7 +108,7 @@ namespace WindowsApplication5.Tests
         }
 
         [Fact]
-        public void ARunWithoutRepeatsEndsWhenNoNewQuestionIsLeft()
+        public void ARunWithoutRepeatsOrToTheWrongAnswerLimitEndsAfterAllPrefectures()
         {
             Ui.Run(form =>
             {
@@ -127,6 +127,15 @@ namespace WindowsApplication5.Tests
                     Answer(form, true);
                     Answer(form, true);
                     Assert.Equal(3, new System.Collections.Generic.HashSet<string>(new[] { Form1.try_tblken[0], Form1.try_tblken[1], Form1.try_ans }).Count);
+                    AnswerTheLast(form, true);
+                    // Up to the wrong-answer limit with repeats allowed: the run stops at try_all questions too.
+                    StartRun(form, dialog =>
+                    {
+                        Check(dialog, "radioButton_fuseikai");
+                        Ui.Get<CheckBox>(dialog, "checkBox_duel").Checked = false;
+                    });
+                    Answer(form, false);
+                    Answer(form, true);
                     AnswerTheLast(form, true);
                 }
                 finally
