@@ -42,7 +42,7 @@ namespace WindowsApplication5
 
             //目盛り描画
             SolidBrush brush = new System.Drawing.SolidBrush(pictureBox_analogback.BackColor);
-            int tsaid = 0;
+            int count = 0;
             for (int i = 0; i < 60; i++)
             {
                 double angle;
@@ -61,7 +61,7 @@ namespace WindowsApplication5
                 g.FillRectangle(brush2, targetX - 2, targetY - 2, 4, 4);
 
                 //5分単位で時計数値を描画
-                if (tsaid == 0)
+                if (count == 0)
                 {
                     //5の目盛りだけ赤く縁取る
                     g.FillRectangle(brush, targetX - 3 + analog_kagesize / 2, targetY - 3 + analog_kagesize / 2, 6, 6);
@@ -94,12 +94,12 @@ namespace WindowsApplication5
                     OutputFont.Dispose();
                     moji_brush.Dispose();
 
-                    tsaid = 5;
+                    count = 5;
                 }
                 brush2.Dispose();
                 brush3.Dispose();
 
-                tsaid--;
+                count--;
             }
 
             //時刻を取得
@@ -131,12 +131,12 @@ namespace WindowsApplication5
             angleM5 = 2 * Math.PI * (dt.Minute + dt.Second / 60.0 + 1) / 60.0;
             angleM6 = 2 * Math.PI * (dt.Minute + dt.Second / 60.0 - 1.5) / 60.0;
             angleM7 = 2 * Math.PI * (dt.Minute + dt.Second / 60.0 + 1.5) / 60.0;
-            int one, two, three, four, five;
-            one = (int)(0.5 * baseR); //分針の長さ
-            two = (int)(0.175 * baseR); //分針の膨らみの長さ
-            three = (int)(0.55 * baseR); //分針の膨らみの位置
-            four = (int)(0.5 * baseR);
-            five = (int)(0.44 * baseR); //膨らみ２の位置
+            int min_neadle1, min_neadle2, min_neadle3, min_neadle4, min_neadle5;
+            min_neadle1 = (int)(0.5 * baseR); //分針の長さ
+            min_neadle2 = (int)(0.175 * baseR); //分針の膨らみの長さ
+            min_neadle3 = (int)(0.55 * baseR); //分針の膨らみの位置
+            min_neadle4 = (int)(0.5 * baseR);
+            min_neadle5 = (int)(0.44 * baseR); //膨らみ２の位置
 
 
             double angleS1, angleS2, angleS3, angleS4, angleS5, angleS6, angleS7;
@@ -147,12 +147,12 @@ namespace WindowsApplication5
             angleS5 = 2 * Math.PI * (dt.Second + 0.5) / 60.0;
             angleS6 = 2 * Math.PI * (dt.Second - 0.75) / 60.0;
             angleS7 = 2 * Math.PI * (dt.Second + 0.75) / 60.0;
-            int num1, num2, num3, num4, num5;
-            num1 = (int)(0.6 * baseR); //秒針の長さ
-            num2 = (int)(0.2 * baseR); //秒針の膨らみの長さ
-            num3 = (int)(0.55 * baseR); //秒針の膨らみの位置
-            num4 = (int)(0.5 * baseR);
-            num5 = (int)(0.54 * baseR); //膨らみ２の位置
+            int sec_neadle1, sec_neadle2, sec_neadle3, sec_neadle4, sec_neadle5;
+            sec_neadle1 = (int)(0.6 * baseR); //秒針の長さ
+            sec_neadle2 = (int)(0.2 * baseR); //秒針の膨らみの長さ
+            sec_neadle3 = (int)(0.55 * baseR); //秒針の膨らみの位置
+            sec_neadle4 = (int)(0.5 * baseR);
+            sec_neadle5 = (int)(0.54 * baseR); //膨らみ２の位置
 
 
             //時刻単位で数値を設定
@@ -163,20 +163,20 @@ namespace WindowsApplication5
             System.Drawing.Point p3H2 = new System.Drawing.Point((int)(neadle2 * Math.Sin(angleHR2)) + startX, (int)(-neadle2 * Math.Cos(angleHR2)) + startY);
             System.Drawing.Point p3H3 = new System.Drawing.Point((int)(neadle2 * Math.Sin(angleHR3)) + startX, (int)(-neadle2 * Math.Cos(angleHR3)) + startY);
             //------------------------------------------------------------------------------//
-            System.Drawing.Point p1M1 = new System.Drawing.Point((int)(one * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-one * Math.Cos(angleM1)) + startY + analog_kagesize);
-            System.Drawing.Point p1M2 = new System.Drawing.Point((int)(two * Math.Sin(angleM2)) + startX + analog_kagesize, (int)(-two * Math.Cos(angleM2)) + startY + analog_kagesize);
-            System.Drawing.Point p1M3 = new System.Drawing.Point((int)(two * Math.Sin(angleM3)) + startX + analog_kagesize, (int)(-two * Math.Cos(angleM3)) + startY + analog_kagesize);
-            System.Drawing.Point p3M1 = new System.Drawing.Point((int)(one * Math.Sin(angleM1)) + startX, (int)(-one * Math.Cos(angleM1)) + startY);
-            System.Drawing.Point p3M2 = new System.Drawing.Point((int)(two * Math.Sin(angleM2)) + startX, (int)(-two * Math.Cos(angleM2)) + startY);
-            System.Drawing.Point p3M3 = new System.Drawing.Point((int)(two * Math.Sin(angleM3)) + startX, (int)(-two * Math.Cos(angleM3)) + startY);
+            System.Drawing.Point p1M1 = new System.Drawing.Point((int)(min_neadle1 * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-min_neadle1 * Math.Cos(angleM1)) + startY + analog_kagesize);
+            System.Drawing.Point p1M2 = new System.Drawing.Point((int)(min_neadle2 * Math.Sin(angleM2)) + startX + analog_kagesize, (int)(-min_neadle2 * Math.Cos(angleM2)) + startY + analog_kagesize);
+            System.Drawing.Point p1M3 = new System.Drawing.Point((int)(min_neadle2 * Math.Sin(angleM3)) + startX + analog_kagesize, (int)(-min_neadle2 * Math.Cos(angleM3)) + startY + analog_kagesize);
+            System.Drawing.Point p3M1 = new System.Drawing.Point((int)(min_neadle1 * Math.Sin(angleM1)) + startX, (int)(-min_neadle1 * Math.Cos(angleM1)) + startY);
+            System.Drawing.Point p3M2 = new System.Drawing.Point((int)(min_neadle2 * Math.Sin(angleM2)) + startX, (int)(-min_neadle2 * Math.Cos(angleM2)) + startY);
+            System.Drawing.Point p3M3 = new System.Drawing.Point((int)(min_neadle2 * Math.Sin(angleM3)) + startX, (int)(-min_neadle2 * Math.Cos(angleM3)) + startY);
             //-------------------------------------------------------------------//
 
-            System.Drawing.Point p1S1 = new System.Drawing.Point((int)(num1 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-num1 * Math.Cos(angleS1)) + startY + analog_kagesize);
-            System.Drawing.Point p1S2 = new System.Drawing.Point((int)(num2 * Math.Sin(angleS2)) + startX + analog_kagesize, (int)(-num2 * Math.Cos(angleS2)) + startY + analog_kagesize);
-            System.Drawing.Point p1S3 = new System.Drawing.Point((int)(num2 * Math.Sin(angleS3)) + startX + analog_kagesize, (int)(-num2 * Math.Cos(angleS3)) + startY + analog_kagesize);
-            System.Drawing.Point p3S1 = new System.Drawing.Point((int)(num1 * Math.Sin(angleS1)) + startX, (int)(-num1 * Math.Cos(angleS1)) + startY);
-            System.Drawing.Point p3S2 = new System.Drawing.Point((int)(num2 * Math.Sin(angleS2)) + startX, (int)(-num2 * Math.Cos(angleS2)) + startY);
-            System.Drawing.Point p3S3 = new System.Drawing.Point((int)(num2 * Math.Sin(angleS3)) + startX, (int)(-num2 * Math.Cos(angleS3)) + startY);
+            System.Drawing.Point p1S1 = new System.Drawing.Point((int)(sec_neadle1 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-sec_neadle1 * Math.Cos(angleS1)) + startY + analog_kagesize);
+            System.Drawing.Point p1S2 = new System.Drawing.Point((int)(sec_neadle2 * Math.Sin(angleS2)) + startX + analog_kagesize, (int)(-sec_neadle2 * Math.Cos(angleS2)) + startY + analog_kagesize);
+            System.Drawing.Point p1S3 = new System.Drawing.Point((int)(sec_neadle2 * Math.Sin(angleS3)) + startX + analog_kagesize, (int)(-sec_neadle2 * Math.Cos(angleS3)) + startY + analog_kagesize);
+            System.Drawing.Point p3S1 = new System.Drawing.Point((int)(sec_neadle1 * Math.Sin(angleS1)) + startX, (int)(-sec_neadle1 * Math.Cos(angleS1)) + startY);
+            System.Drawing.Point p3S2 = new System.Drawing.Point((int)(sec_neadle2 * Math.Sin(angleS2)) + startX, (int)(-sec_neadle2 * Math.Cos(angleS2)) + startY);
+            System.Drawing.Point p3S3 = new System.Drawing.Point((int)(sec_neadle2 * Math.Sin(angleS3)) + startX, (int)(-sec_neadle2 * Math.Cos(angleS3)) + startY);
 
 
             //ペン設定(描画設定)
@@ -244,19 +244,19 @@ namespace WindowsApplication5
                     System.Drawing.Point p3HH1 = new System.Drawing.Point((int)(neadle4 * Math.Sin(angleHR4)) + startX, (int)(-neadle4 * Math.Cos(angleHR4)) + startY);
                     System.Drawing.Point p3HH2 = new System.Drawing.Point((int)(neadle4 * Math.Sin(angleHR5)) + startX, (int)(-neadle4 * Math.Cos(angleHR5)) + startY);
 
-                    System.Drawing.Point p2MM3 = new System.Drawing.Point((int)(three * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-three * Math.Cos(angleM1)) + startY + analog_kagesize);
-                    System.Drawing.Point p2MM1 = new System.Drawing.Point((int)(four * Math.Sin(angleM4)) + startX + analog_kagesize, (int)(-four * Math.Cos(angleM4)) + startY + analog_kagesize);
-                    System.Drawing.Point p2MM2 = new System.Drawing.Point((int)(four * Math.Sin(angleM5)) + startX + analog_kagesize, (int)(-four * Math.Cos(angleM5)) + startY + analog_kagesize);
-                    System.Drawing.Point p4MM3 = new System.Drawing.Point((int)(three * Math.Sin(angleM1)) + startX, (int)(-three * Math.Cos(angleM1)) + startY);
-                    System.Drawing.Point p4MM1 = new System.Drawing.Point((int)(four * Math.Sin(angleM4)) + startX, (int)(-four * Math.Cos(angleM4)) + startY);
-                    System.Drawing.Point p4MM2 = new System.Drawing.Point((int)(four * Math.Sin(angleM5)) + startX, (int)(-four * Math.Cos(angleM5)) + startY);
+                    System.Drawing.Point p2MM3 = new System.Drawing.Point((int)(min_neadle3 * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-min_neadle3 * Math.Cos(angleM1)) + startY + analog_kagesize);
+                    System.Drawing.Point p2MM1 = new System.Drawing.Point((int)(min_neadle4 * Math.Sin(angleM4)) + startX + analog_kagesize, (int)(-min_neadle4 * Math.Cos(angleM4)) + startY + analog_kagesize);
+                    System.Drawing.Point p2MM2 = new System.Drawing.Point((int)(min_neadle4 * Math.Sin(angleM5)) + startX + analog_kagesize, (int)(-min_neadle4 * Math.Cos(angleM5)) + startY + analog_kagesize);
+                    System.Drawing.Point p4MM3 = new System.Drawing.Point((int)(min_neadle3 * Math.Sin(angleM1)) + startX, (int)(-min_neadle3 * Math.Cos(angleM1)) + startY);
+                    System.Drawing.Point p4MM1 = new System.Drawing.Point((int)(min_neadle4 * Math.Sin(angleM4)) + startX, (int)(-min_neadle4 * Math.Cos(angleM4)) + startY);
+                    System.Drawing.Point p4MM2 = new System.Drawing.Point((int)(min_neadle4 * Math.Sin(angleM5)) + startX, (int)(-min_neadle4 * Math.Cos(angleM5)) + startY);
 
-                    System.Drawing.Point p3SS3 = new System.Drawing.Point((int)(num3 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-num3 * Math.Cos(angleS1)) + startY + analog_kagesize);
-                    System.Drawing.Point p3SS1 = new System.Drawing.Point((int)(num4 * Math.Sin(angleS4)) + startX + analog_kagesize, (int)(-num4 * Math.Cos(angleS4)) + startY + analog_kagesize);
-                    System.Drawing.Point p3SS2 = new System.Drawing.Point((int)(num4 * Math.Sin(angleS5)) + startX + analog_kagesize, (int)(-num4 * Math.Cos(angleS5)) + startY + analog_kagesize);
-                    System.Drawing.Point p26SS3 = new System.Drawing.Point((int)(num3 * Math.Sin(angleS1)) + startX, (int)(-num3 * Math.Cos(angleS1)) + startY);
-                    System.Drawing.Point p26SS1 = new System.Drawing.Point((int)(num4 * Math.Sin(angleS4)) + startX, (int)(-num4 * Math.Cos(angleS4)) + startY);
-                    System.Drawing.Point p26SS2 = new System.Drawing.Point((int)(num4 * Math.Sin(angleS5)) + startX, (int)(-num4 * Math.Cos(angleS5)) + startY);
+                    System.Drawing.Point p3SS3 = new System.Drawing.Point((int)(sec_neadle3 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-sec_neadle3 * Math.Cos(angleS1)) + startY + analog_kagesize);
+                    System.Drawing.Point p3SS1 = new System.Drawing.Point((int)(sec_neadle4 * Math.Sin(angleS4)) + startX + analog_kagesize, (int)(-sec_neadle4 * Math.Cos(angleS4)) + startY + analog_kagesize);
+                    System.Drawing.Point p3SS2 = new System.Drawing.Point((int)(sec_neadle4 * Math.Sin(angleS5)) + startX + analog_kagesize, (int)(-sec_neadle4 * Math.Cos(angleS5)) + startY + analog_kagesize);
+                    System.Drawing.Point p26SS3 = new System.Drawing.Point((int)(sec_neadle3 * Math.Sin(angleS1)) + startX, (int)(-sec_neadle3 * Math.Cos(angleS1)) + startY);
+                    System.Drawing.Point p26SS1 = new System.Drawing.Point((int)(sec_neadle4 * Math.Sin(angleS4)) + startX, (int)(-sec_neadle4 * Math.Cos(angleS4)) + startY);
+                    System.Drawing.Point p26SS2 = new System.Drawing.Point((int)(sec_neadle4 * Math.Sin(angleS5)) + startX, (int)(-sec_neadle4 * Math.Cos(angleS5)) + startY);
 
 
                     g.FillPolygon(brush, new System.Drawing.Point[]{
@@ -321,14 +321,14 @@ namespace WindowsApplication5
                     });
                     g.DrawLine(hourPen, pointHour, p21H);
 
-                    System.Drawing.Point p32M2 = new System.Drawing.Point((int)(one * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-one * Math.Cos(angleM1)) + startY + analog_kagesize);
-                    System.Drawing.Point p32M1 = new System.Drawing.Point((int)(five * Math.Sin(angleM6)) + startX + analog_kagesize, (int)(-five * Math.Cos(angleM6)) + startY + analog_kagesize);
-                    System.Drawing.Point p32M3 = new System.Drawing.Point((int)(five * Math.Sin(angleM7)) + startX + analog_kagesize, (int)(-five * Math.Cos(angleM7)) + startY + analog_kagesize);
-                    System.Drawing.Point p31M3 = new System.Drawing.Point((int)(five * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-five * Math.Cos(angleM1)) + startY + analog_kagesize);
-                    System.Drawing.Point p33M2 = new System.Drawing.Point((int)(one * Math.Sin(angleM1)) + startX, (int)(-one * Math.Cos(angleM1)) + startY);
-                    System.Drawing.Point p33M1 = new System.Drawing.Point((int)(five * Math.Sin(angleM6)) + startX, (int)(-five * Math.Cos(angleM6)) + startY);
-                    System.Drawing.Point p33M3 = new System.Drawing.Point((int)(five * Math.Sin(angleM7)) + startX, (int)(-five * Math.Cos(angleM7)) + startY);
-                    System.Drawing.Point p31M = new System.Drawing.Point((int)(five * Math.Sin(angleM1)) + startX, (int)(-five * Math.Cos(angleM1)) + startY);
+                    System.Drawing.Point p32M2 = new System.Drawing.Point((int)(min_neadle1 * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-min_neadle1 * Math.Cos(angleM1)) + startY + analog_kagesize);
+                    System.Drawing.Point p32M1 = new System.Drawing.Point((int)(min_neadle5 * Math.Sin(angleM6)) + startX + analog_kagesize, (int)(-min_neadle5 * Math.Cos(angleM6)) + startY + analog_kagesize);
+                    System.Drawing.Point p32M3 = new System.Drawing.Point((int)(min_neadle5 * Math.Sin(angleM7)) + startX + analog_kagesize, (int)(-min_neadle5 * Math.Cos(angleM7)) + startY + analog_kagesize);
+                    System.Drawing.Point p31M3 = new System.Drawing.Point((int)(min_neadle5 * Math.Sin(angleM1)) + startX + analog_kagesize, (int)(-min_neadle5 * Math.Cos(angleM1)) + startY + analog_kagesize);
+                    System.Drawing.Point p33M2 = new System.Drawing.Point((int)(min_neadle1 * Math.Sin(angleM1)) + startX, (int)(-min_neadle1 * Math.Cos(angleM1)) + startY);
+                    System.Drawing.Point p33M1 = new System.Drawing.Point((int)(min_neadle5 * Math.Sin(angleM6)) + startX, (int)(-min_neadle5 * Math.Cos(angleM6)) + startY);
+                    System.Drawing.Point p33M3 = new System.Drawing.Point((int)(min_neadle5 * Math.Sin(angleM7)) + startX, (int)(-min_neadle5 * Math.Cos(angleM7)) + startY);
+                    System.Drawing.Point p31M = new System.Drawing.Point((int)(min_neadle5 * Math.Sin(angleM1)) + startX, (int)(-min_neadle5 * Math.Cos(angleM1)) + startY);
 
                     g.FillPolygon(brush, new System.Drawing.Point[]{
                     p32M1,
@@ -345,14 +345,14 @@ namespace WindowsApplication5
                     });
                     g.DrawLine(minPen, pointHour, p31M);
 
-                    System.Drawing.Point p4S2 = new System.Drawing.Point((int)(num1 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-num1 * Math.Cos(angleS1)) + startY + analog_kagesize);
-                    System.Drawing.Point p4S1 = new System.Drawing.Point((int)(num5 * Math.Sin(angleS6)) + startX + analog_kagesize, (int)(-num5 * Math.Cos(angleS6)) + startY + analog_kagesize);
-                    System.Drawing.Point p4S3 = new System.Drawing.Point((int)(num5 * Math.Sin(angleS7)) + startX + analog_kagesize, (int)(-num5 * Math.Cos(angleS7)) + startY + analog_kagesize);
-                    System.Drawing.Point p41S3 = new System.Drawing.Point((int)(num5 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-num5 * Math.Cos(angleS1)) + startY + analog_kagesize);
-                    System.Drawing.Point p43S2 = new System.Drawing.Point((int)(num1 * Math.Sin(angleS1)) + startX, (int)(-num1 * Math.Cos(angleS1)) + startY);
-                    System.Drawing.Point p43S1 = new System.Drawing.Point((int)(num5 * Math.Sin(angleS6)) + startX, (int)(-num5 * Math.Cos(angleS6)) + startY);
-                    System.Drawing.Point p43S3 = new System.Drawing.Point((int)(num5 * Math.Sin(angleS7)) + startX, (int)(-num5 * Math.Cos(angleS7)) + startY);
-                    System.Drawing.Point p41S = new System.Drawing.Point((int)(num5 * Math.Sin(angleS1)) + startX, (int)(-num5 * Math.Cos(angleS1)) + startY);
+                    System.Drawing.Point p4S2 = new System.Drawing.Point((int)(sec_neadle1 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-sec_neadle1 * Math.Cos(angleS1)) + startY + analog_kagesize);
+                    System.Drawing.Point p4S1 = new System.Drawing.Point((int)(sec_neadle5 * Math.Sin(angleS6)) + startX + analog_kagesize, (int)(-sec_neadle5 * Math.Cos(angleS6)) + startY + analog_kagesize);
+                    System.Drawing.Point p4S3 = new System.Drawing.Point((int)(sec_neadle5 * Math.Sin(angleS7)) + startX + analog_kagesize, (int)(-sec_neadle5 * Math.Cos(angleS7)) + startY + analog_kagesize);
+                    System.Drawing.Point p41S3 = new System.Drawing.Point((int)(sec_neadle5 * Math.Sin(angleS1)) + startX + analog_kagesize, (int)(-sec_neadle5 * Math.Cos(angleS1)) + startY + analog_kagesize);
+                    System.Drawing.Point p43S2 = new System.Drawing.Point((int)(sec_neadle1 * Math.Sin(angleS1)) + startX, (int)(-sec_neadle1 * Math.Cos(angleS1)) + startY);
+                    System.Drawing.Point p43S1 = new System.Drawing.Point((int)(sec_neadle5 * Math.Sin(angleS6)) + startX, (int)(-sec_neadle5 * Math.Cos(angleS6)) + startY);
+                    System.Drawing.Point p43S3 = new System.Drawing.Point((int)(sec_neadle5 * Math.Sin(angleS7)) + startX, (int)(-sec_neadle5 * Math.Cos(angleS7)) + startY);
+                    System.Drawing.Point p41S = new System.Drawing.Point((int)(sec_neadle5 * Math.Sin(angleS1)) + startX, (int)(-sec_neadle5 * Math.Cos(angleS1)) + startY);
 
                     g.FillPolygon(brush, new System.Drawing.Point[]{
                     p4S1,

@@ -106,7 +106,7 @@ namespace WindowsApplication5
                 int file_pw = pictureBox_kenfile.Image.Width, file_ph = pictureBox_kenfile.Image.Height;
                 // Fits the file inside the pictureBox1 area without distortion and centres it on
                 // white.
-                if (KenVirtualSize == true)
+                if (ken_vir == true)
                 {
                     int main_pw = pictureBox1.Width, main_ph = pictureBox1.Height;
                     pictureBox_kenback.Width = main_pw;
@@ -187,7 +187,7 @@ namespace WindowsApplication5
                 if (pictureBox_tryfile.Image != null) pictureBox_tryfile.Image.Dispose();
                 pictureBox_tryfile.Image = Image.FromFile(try_filename);
                 int file_pw = pictureBox_tryfile.Image.Width, file_ph = pictureBox_tryfile.Image.Height;
-                if (TryVirtualSize == true)
+                if (try_vir == true)
                 {
                     int main_pw = pictureBox1.Width, main_ph = pictureBox1.Height;
                     pictureBox_tryback.Width = main_pw;

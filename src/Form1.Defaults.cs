@@ -52,13 +52,13 @@ namespace WindowsApplication5
 			ken_backcolor1 = -128;			// 背景色１
 			ken_backcolor2 = -32704;			// 背景色２
 			ken_backtype = 5;				// 背景グラデーション
-			KenVirtualSize = false;				// 背景仮想
+			ken_vir = false;				// 背景仮想
 			try_backfile = false;			// 背景画像ファイル
 			try_filename = "/image/back_color.jpg";				// 背景の画像ファイル
 			try_backcolor1 = -8323200;		// 背景色１
 			try_backcolor2 = -8323073;		// 背景色２
 			try_backtype = 5;				// 背景グラデーション
-			TryVirtualSize = false;				// 背景仮想
+			try_vir = false;				// 背景仮想
 			// Index 0 holds the label for twelve, 1 to 11 follow in order, and the last two
 			// entries are empty. The Roman and kanji tables below keep the same 14-entry layout.
 			time_countA = new string[]{"12","１","２","３","４","５",

@@ -709,7 +709,7 @@ namespace WindowsApplication5
 			}
 		}
 		
-		private void menuItem24_Click_1(object sender, System.EventArgs e)
+		private void menuItem30_Click(object sender, System.EventArgs e)
 		{
 			this.kendata_set();
 		}
@@ -919,7 +919,7 @@ namespace WindowsApplication5
 			text5 = text5 + Form1.ken_backcolor1.ToString() + "\r\n";
 			text5 = text5 + Form1.ken_backcolor2.ToString() + "\r\n";
 			text5 = text5 + Form1.ken_backtype.ToString() + "\r\n";
-			text5 = text5 + Form1.KenVirtualSize.ToString() + "\r\n";
+			text5 = text5 + Form1.ken_vir.ToString() + "\r\n";
 			text5 += "\r\n";
 			text5 += "[トレーニングの背景]\r\n";
 			text5 = text5 + Form1.try_filename + "\r\n";
@@ -927,7 +927,7 @@ namespace WindowsApplication5
 			text5 = text5 + Form1.try_backcolor1.ToString() + "\r\n";
 			text5 = text5 + Form1.try_backcolor2.ToString() + "\r\n";
 			text5 = text5 + Form1.try_backtype.ToString() + "\r\n";
-			text5 = text5 + Form1.TryVirtualSize.ToString() + "\r\n";
+			text5 = text5 + Form1.try_vir.ToString() + "\r\n";
 			// Settings are written in Shift_JIS, so the reader must use the same encoding for the
 			// Japanese headers.
 			System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(files_name, false, System.Text.Encoding.GetEncoding("Shift_JIS"));

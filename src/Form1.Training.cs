@@ -138,7 +138,7 @@ namespace WindowsApplication5
 					ken_backcolor1=Int32.Parse(sr.ReadLine());
 					ken_backcolor2=Int32.Parse(sr.ReadLine());
 					ken_backtype=Int32.Parse(sr.ReadLine());
-					KenVirtualSize=Boolean.Parse(sr.ReadLine());
+					ken_vir=Boolean.Parse(sr.ReadLine());
 				}
 				if(stack=="[トレーニングの背景]")//トレーニングの背景
 				{
@@ -152,7 +152,7 @@ namespace WindowsApplication5
 					try_backcolor1=Int32.Parse(sr.ReadLine());
 					try_backcolor2=Int32.Parse(sr.ReadLine());
 					try_backtype=Int32.Parse(sr.ReadLine());
-					TryVirtualSize=Boolean.Parse(sr.ReadLine());
+					try_vir=Boolean.Parse(sr.ReadLine());
 				}
 				if(stack=="[背景色の設定]"){//背景色の設定
 					color_type=Int32.Parse(sr.ReadLine());
@@ -909,7 +909,7 @@ namespace WindowsApplication5
 			// as the ken_data rectangles.
 			double mx=e.X/bairitu;
 			double my=e.Y/bairitu;
-			labeｌ_point.Text="マウス位置　\n\r X = "+e.X+"  Y = "+e.Y+"\n\r  X = "+mx.ToString()+" Y = "+my.ToString()+"\n\r "+stack;
+			label_point.Text="マウス位置　\n\r X = "+e.X+"  Y = "+e.Y+"\n\r  X = "+mx.ToString()+" Y = "+my.ToString()+"\n\r "+stack;
 		}
 	}
 }

@@ -169,7 +169,7 @@ namespace WindowsApplication5
 
         public static int ken_backtype;
 
-        public static bool KenVirtualSize;
+        public static bool ken_vir;
 
         public static bool try_backfile;
 
@@ -181,7 +181,7 @@ namespace WindowsApplication5
 
         public static int try_backtype;
 
-        public static bool TryVirtualSize;
+        public static bool try_vir;
 
         public static string[] time_countA;
 
@@ -408,7 +408,7 @@ namespace WindowsApplication5
 
         private Label label1;
 
-        private Label labeｌ_point;
+        private Label label_point;
 
         private Label label2;
 
@@ -601,7 +601,7 @@ namespace WindowsApplication5
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.labeｌ_point = new System.Windows.Forms.Label();
+            this.label_point = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
@@ -714,7 +714,7 @@ namespace WindowsApplication5
             this.menuItem17.Text = "-";
             this.menuItem30.Index = 4;
             this.menuItem30.Text = "都道府県データ";
-            this.menuItem30.Click += new System.EventHandler(this.menuItem24_Click_1);
+            this.menuItem30.Click += new System.EventHandler(this.menuItem30_Click);
             this.menuItem22.Index = 5;
             this.menuItem22.Text = "成績表";
             this.menuItem22.Click += new System.EventHandler(this.menuItem22_Click);
@@ -890,7 +890,7 @@ namespace WindowsApplication5
             this.click_label(this.label1, "地図", 428, 238, 88, this.label1_Click);
             this.click_label(this.label2, "モザイク", 524, 238, 88, this.label2_Click);
             // 
-            // label3 (見出し), label4 (ポインタ位置の都道府県名), labeｌ_point (ポインタ位置)
+            // label3 (見出し), label4 (ポインタ位置の都道府県名), label_point (ポインタ位置)
             // 
             this.label3.Location = new System.Drawing.Point(428, 266);
             this.label3.Name = "label3";
@@ -902,9 +902,9 @@ namespace WindowsApplication5
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(184, 32);
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labeｌ_point.Location = new System.Drawing.Point(428, 328);
-            this.labeｌ_point.Name = "labeｌ_point";
-            this.labeｌ_point.Size = new System.Drawing.Size(184, 104);
+            this.label_point.Location = new System.Drawing.Point(428, 328);
+            this.label_point.Name = "label_point";
+            this.label_point.Size = new System.Drawing.Size(184, 104);
             // 
             // pictureBox2 (背景色)
             // 
@@ -959,7 +959,7 @@ namespace WindowsApplication5
                 this.label2,
                 this.label3,
                 this.label4,
-                this.labeｌ_point,
+                this.label_point,
                 this.pictureBox2});
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -301,7 +301,7 @@ namespace WindowsApplication5
 			this.label6.TabIndex = 20;
 			this.label6.Text = "キャンセル";
 			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.label6.Click += new System.EventHandler(this.label6_Click_1);
+			this.label6.Click += new System.EventHandler(this.label6_Click);
 			// 
 			// groupBox6
 			// 
@@ -1038,7 +1038,7 @@ namespace WindowsApplication5
 
 		}
 
-		private void label6_Click_1(object sender, System.EventArgs e)
+		private void label6_Click(object sender, System.EventArgs e)
 		{
 			Form1.tyr_chack=false;
 			this.Close();

@@ -399,26 +399,26 @@ namespace WindowsApplication5
 		{
 		}
 
-		private void button6_Click(object sender, System.EventArgs e)
+		private void button_arabia_Click(object sender, System.EventArgs e)
 		{
 			c_type=0;
 			// The dial preview is redrawn at once with the new type.
 			char_ban(c_type);
 		}
 
-		private void button7_Click(object sender, System.EventArgs e)
+		private void button_roma_Click(object sender, System.EventArgs e)
 		{
 			c_type=1;
 			char_ban(c_type);
 		}
 
-		private void button8_Click(object sender, System.EventArgs e)
+		private void button_kanji_Click(object sender, System.EventArgs e)
 		{
 			c_type=2;
 			char_ban(c_type);
 		}
 
-		private void button10_Click(object sender, System.EventArgs e)
+		private void button_nochar_Click(object sender, System.EventArgs e)
 		{
 			c_type=3;
 			char_ban(c_type);

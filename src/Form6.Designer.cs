@@ -408,7 +408,7 @@ namespace WindowsApplication5
 			this.button_kanji.Size = new System.Drawing.Size(88, 24);
 			this.button_kanji.TabIndex = 18;
 			this.button_kanji.Text = "一・二・三";
-			this.button_kanji.Click += new System.EventHandler(this.button8_Click);
+			this.button_kanji.Click += new System.EventHandler(this.button_kanji_Click);
 			// 
 			// button_roma
 			// 
@@ -420,7 +420,7 @@ namespace WindowsApplication5
 			this.button_roma.Size = new System.Drawing.Size(88, 24);
 			this.button_roma.TabIndex = 17;
 			this.button_roma.Text = "Ⅰ･Ⅱ･Ⅲ";
-			this.button_roma.Click += new System.EventHandler(this.button7_Click);
+			this.button_roma.Click += new System.EventHandler(this.button_roma_Click);
 			// 
 			// label_mojipre
 			// 
@@ -442,7 +442,7 @@ namespace WindowsApplication5
 			this.button_arabia.Size = new System.Drawing.Size(88, 24);
 			this.button_arabia.TabIndex = 15;
 			this.button_arabia.Text = "１・２・３";
-			this.button_arabia.Click += new System.EventHandler(this.button6_Click);
+			this.button_arabia.Click += new System.EventHandler(this.button_arabia_Click);
 			// 
 			// label4
 			// 
@@ -859,7 +859,7 @@ namespace WindowsApplication5
 			this.button_nochar.Size = new System.Drawing.Size(88, 24);
 			this.button_nochar.TabIndex = 63;
 			this.button_nochar.Text = "無し";
-			this.button_nochar.Click += new System.EventHandler(this.button10_Click);
+			this.button_nochar.Click += new System.EventHandler(this.button_nochar_Click);
 			// 
 			// tabPage3
 			// 

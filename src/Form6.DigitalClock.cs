@@ -211,15 +211,15 @@ namespace WindowsApplication5
 			//基本的に下記のように記述することで文字列で好きなフォントやスタイルで描画できます。
 			//フォントのサイズで表示位置は変更になりますので注意
 			//文字列の表示はStringFormatでいろいろ設定できます。「表示の中心はここ」「中心に寄せる」などです。
-			int dy;
-			int dm;
-			int tx;
-			int ty;
+			int date_x;
+			int date_y;
+			int time_x;
+			int time_y;
 
-			dy = 10;           //日付X座標
-			dm = 20;            //日付Y座標
-			tx = 20;            //時刻X座標
-			ty = 50;            //時刻Y座標
+			date_x = 10;           //日付X座標
+			date_y = 20;            //日付Y座標
+			time_x = 20;            //時刻X座標
+			time_y = 50;            //時刻Y座標
 			Font fontday = new Font(label_fontday.Text, (int)22, FontStyle.Bold);			
 			Font fonttime = new Font(label_fonttime.Text, (int)45, FontStyle.Bold);
 
@@ -229,9 +229,9 @@ namespace WindowsApplication5
 				//シャドウの表示をします
 				SolidBrush grayBrush = new SolidBrush(System.Drawing.ColorTranslator.FromHtml("Gray"));	
 				//グレーでシャドウ
-				g.DrawString(date, fontday, grayBrush, dy + (int)(numericUpDown_dkagesize.Value/2), dm + (int)(numericUpDown_dkagesize.Value / 2));
+				g.DrawString(date, fontday, grayBrush, date_x + (int)(numericUpDown_dkagesize.Value/2), date_y + (int)(numericUpDown_dkagesize.Value / 2));
 				//グレーでシャドウ
-				g.DrawString(strdate, fonttime, grayBrush, tx + (int)(numericUpDown_dkagesize.Value), ty + (int)(numericUpDown_dkagesize.Value));
+				g.DrawString(strdate, fonttime, grayBrush, time_x + (int)(numericUpDown_dkagesize.Value), time_y + (int)(numericUpDown_dkagesize.Value));
 				grayBrush.Dispose();
 			}
 
@@ -242,17 +242,17 @@ namespace WindowsApplication5
 			{
 				case "日曜日":
 					SolidBrush sun = new SolidBrush(pictureBox_sun.BackColor);                    //添付、【SOLIBRUSH】を使います
-					g.DrawString(date, fontday, sun, dy, dm);                         //日曜の色
+					g.DrawString(date, fontday, sun, date_x, date_y);                         //日曜の色
 					sun.Dispose();
 					break;
 				case "土曜日":
 					SolidBrush sat = new SolidBrush(pictureBox_sat.BackColor);                    //添付、【SOLIBRUSH】を使います
-					g.DrawString(date, fontday, sat, dy, dm);                         //土曜の色
+					g.DrawString(date, fontday, sat, date_x, date_y);                         //土曜の色
 					sat.Dispose();
 					break;
 				default:
 					SolidBrush week = new SolidBrush(pictureBox_week.BackColor);                     //添付、【SOLIBRUSH】を使います
-					g.DrawString(date, fontday, week, dy, dm);                        //それ以外の色
+					g.DrawString(date, fontday, week, date_x, date_y);                        //それ以外の色
 					week.Dispose();
 					break;
 			}
@@ -265,7 +265,7 @@ namespace WindowsApplication5
 			Color back2 = pictureBox_time2.BackColor;               //時間のグラデーションの右
 			Rectangle tirect = new Rectangle((int)0, (int)0, (int)wax, (int)wax);
 			Drawing2D.LinearGradientBrush tibrush = new Drawing2D.LinearGradientBrush(tirect, back1, back2, Drawing2D.LinearGradientMode.Vertical);
-			g.DrawString(strdate, fonttime, tibrush, tx, ty);                     //時間のカラー指定を反映
+			g.DrawString(strdate, fonttime, tibrush, time_x, time_y);                     //時間のカラー指定を反映
 			tibrush.Dispose();
 			fontday.Dispose();
 			fonttime.Dispose();

@@ -371,7 +371,7 @@ namespace WindowsApplication5 {
             this.checkBox_to.Size = new System.Drawing.Size(120, 24);
             this.checkBox_to.TabIndex = 68;
             this.checkBox_to.Text = "透過表示する";
-            this.checkBox_to.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBox_to.CheckedChanged += new System.EventHandler(this.checkBox_to_CheckedChanged);
             // 
             // hScrollBar1
             // 
@@ -1255,7 +1255,7 @@ namespace WindowsApplication5 {
             this.MinimizeBox = false;
             this.Name = "Form8";
             this.Text = "オプションの設定";
-            this.Load += new System.EventHandler(this.Form9_Load);
+            this.Load += new System.EventHandler(this.Form8_Load);
             this.tabControl.ResumeLayout(false);
             this.tabPage_start.ResumeLayout(false);
             this.groupBox3.ResumeLayout(false);
@@ -1278,7 +1278,7 @@ namespace WindowsApplication5 {
 		/// current settings. The opacity value is put into the text box before option_ini, because
 		/// option_ini parses that text.
 		/// </summary>
-		private void Form9_Load(object sender, System.EventArgs e)
+		private void Form8_Load(object sender, System.EventArgs e)
 		{
 			//右下隅 - 半分
 			Top    = (System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height - Height) / 2;
@@ -1346,8 +1346,8 @@ namespace WindowsApplication5 {
 			pictureBox_kenbackcolor2.BackColor=Color.FromArgb(Form1.ken_backcolor2);
 			pictureBox_trybackcolor1.BackColor=Color.FromArgb(Form1.try_backcolor1);
 			pictureBox_trybackcolor2.BackColor=Color.FromArgb(Form1.try_backcolor2);
-			checkBox_kenvir.Checked=Form1.KenVirtualSize;
-			checkBox_tryvir.Checked=Form1.TryVirtualSize;
+			checkBox_kenvir.Checked=Form1.ken_vir;
+			checkBox_tryvir.Checked=Form1.try_vir;
 
 			if(Form1.ken_backfile){
 				radioButton_kenfile.Checked=true;
@@ -1464,7 +1464,7 @@ namespace WindowsApplication5 {
 			}
 		}
 
-		private void checkBox1_CheckedChanged(object sender, System.EventArgs e) {
+		private void checkBox_to_CheckedChanged(object sender, System.EventArgs e) {
 			to_chack();
 		}
 
@@ -1566,8 +1566,8 @@ namespace WindowsApplication5 {
 				if(radioButton_tryleft.Checked){Form1.try_backtype=4;} 
 				if(radioButton_trycir.Checked){Form1.try_backtype=5;} 
 		
-		Form1.KenVirtualSize=checkBox_kenvir.Checked;
-		Form1.TryVirtualSize=checkBox_tryvir.Checked;
+		Form1.ken_vir=checkBox_kenvir.Checked;
+		Form1.try_vir=checkBox_tryvir.Checked;
 
 		//起動終了
 		if(checkBox_title.Checked){Form1.op_title = true;} else { Form1.op_title = false;}

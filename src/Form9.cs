@@ -197,7 +197,7 @@ namespace WindowsApplication5
 			this.MinimizeBox = false;
 			this.Name = "Form9";
 			this.Text = "成績表";
-			this.Load += new System.EventHandler(this.Form8_Load);
+			this.Load += new System.EventHandler(this.Form9_Load);
 			this.ResumeLayout(false);
 
 		}
@@ -205,7 +205,7 @@ namespace WindowsApplication5
 /// <summary>
 /// 起動時の処理・時間をセットする
 /// </summary>		
-		private void Form8_Load(object sender, System.EventArgs e)
+		private void Form9_Load(object sender, System.EventArgs e)
 		{
 			//ポジション
 			this.Top  = (Screen.PrimaryScreen.WorkingArea.Height-this.Height) / 2;

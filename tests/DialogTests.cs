@@ -175,15 +175,15 @@ namespace WindowsApplication5.Tests
                     tall.Save(file);
                 }
                 string name = Form1.ken_filename;
-                bool[] saved = { Form1.ken_backfile, Form1.KenVirtualSize };
+                bool[] saved = { Form1.ken_backfile, Form1.ken_vir };
                 Form1.ken_filename = file;
                 Form1.ken_backfile = true;
-                Form1.KenVirtualSize = true;
+                Form1.ken_vir = true;
                 Ui.Key(form, Keys.F1);
                 Bitmap back = (Bitmap)Ui.Get<PictureBox>(form, "pictureBox_kenback").Image;
                 Form1.ken_filename = name;
                 Form1.ken_backfile = saved[0];
-                Form1.KenVirtualSize = saved[1];
+                Form1.ken_vir = saved[1];
                 // A tall picture fills the height and is centred across, with white at the sides.
                 Assert.Equal(new[] { Color.White.ToArgb(), Color.Red.ToArgb() },
                     new[] { back.GetPixel(2, back.Height / 2).ToArgb(), back.GetPixel(back.Width / 2, back.Height / 2).ToArgb() });

@@ -28,7 +28,7 @@ namespace WindowsApplication5.Tests
 
                 Ui.Move(form.pictureBox3, 280, 40);
                 Assert.Equal("北海道", name.Text);
-                Label point = Ui.Get<Label>(form, "labeｌ_point");
+                Label point = Ui.Get<Label>(form, "label_point");
                 Assert.EndsWith("北海道", point.Text);
                 Assert.True(TextRenderer.MeasureText(point.Text, point.Font).Height <= point.Height);
                 Ui.Click(form.pictureBox3);

@@ -26,7 +26,7 @@ namespace WindowsApplication5.Tests
                 Form1.op_title = false;
                 Form1.end_time = false;
                 Form1.ken_backtype = 3;
-                Form1.KenVirtualSize = true;
+                Form1.ken_vir = true;
                 Form1.try_backcolor2 = -256;
                 Save(form, "menuItem20");
                 Assert.Equal("　設定ファイルを保存しました", form.statusBarPanel1.Text);
@@ -38,11 +38,11 @@ namespace WindowsApplication5.Tests
                 Form1.op_title = true;
                 Form1.end_time = true;
                 Form1.ken_backtype = 0;
-                Form1.KenVirtualSize = false;
+                Form1.ken_vir = false;
                 Form1.try_backcolor2 = 0;
                 Ui.Call(form, "file_read", Form1.file_name);
                 Assert.Equal(new object[] { 4, -16711936, 60, 2, false, false, 3, true, -256 },
-                    new object[] { Form1.color_type, Form1.color1, Form1.toushi, Form1.cur_pointer, Form1.op_title, Form1.end_time, Form1.ken_backtype, Form1.KenVirtualSize, Form1.try_backcolor2 });
+                    new object[] { Form1.color_type, Form1.color1, Form1.toushi, Form1.cur_pointer, Form1.op_title, Form1.end_time, Form1.ken_backtype, Form1.ken_vir, Form1.try_backcolor2 });
                 Form1.op_title = true;
                 Form1.end_time = true;
             });
