@@ -26,25 +26,24 @@ namespace WindowsApplication5
 			System.Threading.Mutex mutex = new System.Threading.Mutex(false, "check");
 			if (mutex.WaitOne(0, false))
 			{
-				// Result arrays get try_all + 1 slots. The unchecked cast lets the uint sum wrap
-				// instead of throwing.
-				Form1.tb_ques = new string[(int)unchecked(Form1.try_all + 1u)];
-				Form1.tb_anse = new string[(int)unchecked(Form1.try_all + 1u)];
-				Form1.tb_kaito = new string[(int)unchecked(Form1.try_all + 1u)];
-				Form1.tb_hand = new string[(int)unchecked(Form1.try_all + 1u)];
-				Form1.tb_time = new string[(int)unchecked(Form1.try_all + 1u)];
+				// Result arrays get try_all + 1 slots.
+				Form1.tb_ques = new string[Form1.try_all + 1];
+				Form1.tb_anse = new string[Form1.try_all + 1];
+				Form1.tb_kaito = new string[Form1.try_all + 1];
+				Form1.tb_hand = new string[Form1.try_all + 1];
+				Form1.tb_time = new string[Form1.try_all + 1];
 				// Both sounds must exist before the form is created, because Form1_Load opens them
 				// with FileMode.Open, which throws if a file is missing.
 				if (!System.IO.File.Exists("pikoon.wav"))
 				{
-					int num = (int)System.Windows.Forms.MessageBox.Show("pikoon.wav \r\n がありません\r\n\r\n　終了します", "ファイルがありません", MessageBoxButtons.OK);
+					System.Windows.Forms.MessageBox.Show("pikoon.wav \r\n がありません\r\n\r\n　終了します", "ファイルがありません", MessageBoxButtons.OK);
 					// No message loop is running yet, so Exit just lets Main return. The mutex is
 					// released only by the normal-run path.
 					System.Windows.Forms.Application.Exit();
 				}
 				else if (!System.IO.File.Exists("buuu.wav"))
 				{
-					int num = (int)System.Windows.Forms.MessageBox.Show("buuu.wav \r\n がありません\r\n\r\n　終了します", "ファイルがありません", MessageBoxButtons.OK);
+					System.Windows.Forms.MessageBox.Show("buuu.wav \r\n がありません\r\n\r\n　終了します", "ファイルがありません", MessageBoxButtons.OK);
 					System.Windows.Forms.Application.Exit();
 				}
 				else
@@ -264,8 +263,7 @@ namespace WindowsApplication5
 				Form1.user_id = "登録なし";
 			}
 			// Prefecture data is required. If it is missing the form closes during Load.
-			int num = this.file_read_csv(Form1.file_ken_name);
-			if (num == -1)
+			if (this.file_read_csv(Form1.file_ken_name) == -1)
 			{
 				this.Close();
 			}
@@ -321,7 +319,7 @@ namespace WindowsApplication5
 		{
 			if (!System.IO.File.Exists(file_name))
 			{
-				int num = (int)System.Windows.Forms.MessageBox.Show(file_name + " \r\n \r\nのファイルががありません\r\n\r\n　終了します", "ファイルがありません", MessageBoxButtons.OK);
+				System.Windows.Forms.MessageBox.Show(file_name + " \r\n \r\nのファイルががありません\r\n\r\n　終了します", "ファイルがありません", MessageBoxButtons.OK);
 				return -1;
 			}
 			// Room for 50 rows (the 47 prefectures plus spare). A longer file makes the index
@@ -337,30 +335,24 @@ namespace WindowsApplication5
 			Form1.tb_tokusan = new string[50];
 			Form1.tb_meisyo = new string[50];
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(file_name, Encoding.Default);
-			string text = "";
-			int num2 = 0;
+			int row = 0;
 			while (streamReader.Peek() != -1)
 			{
 				// Every line must have at least 10 comma-separated fields, otherwise array
 				// indexing throws. Fields that contain commas are not supported.
-				string text2 = streamReader.ReadLine();
-				// text collects the raw file contents but is never read afterwards.
-				text = text + text2 + "\r\n";
-				string[] array = text2.Split(new char[]
-				{
-					','
-				});
-				Form1.tb_no[num2] = array[0];
-				Form1.tb_kenmei[num2] = array[1];
-				Form1.tb_syozai[num2] = array[2];
-				Form1.tb_menseki[num2] = array[3];
-				Form1.tb_jinkou[num2] = array[4];
-				Form1.tb_flowr[num2] = array[5];
-				Form1.tb_tree[num2] = array[6];
-				Form1.tb_bird[num2] = array[7];
-				Form1.tb_tokusan[num2] = array[8];
-				Form1.tb_meisyo[num2] = array[9];
-				num2++;
+				string line = streamReader.ReadLine();
+				string[] fields = line.Split(',');
+				Form1.tb_no[row] = fields[0];
+				Form1.tb_kenmei[row] = fields[1];
+				Form1.tb_syozai[row] = fields[2];
+				Form1.tb_menseki[row] = fields[3];
+				Form1.tb_jinkou[row] = fields[4];
+				Form1.tb_flowr[row] = fields[5];
+				Form1.tb_tree[row] = fields[6];
+				Form1.tb_bird[row] = fields[7];
+				Form1.tb_tokusan[row] = fields[8];
+				Form1.tb_meisyo[row] = fields[9];
+				row++;
 			}
 			streamReader.Close();
 			return 0;
@@ -393,8 +385,7 @@ namespace WindowsApplication5
 		
 		public void set_sound(int secd)
 		{
-			int num = secd;
-			switch (num)
+			switch (secd)
 			{
 			case 1:
 				// The flags value 5 combines SND_ASYNC (1) and SND_MEMORY (4): the sound plays
@@ -469,37 +460,36 @@ namespace WindowsApplication5
 			}
 			else
 			{
-				System.OperatingSystem oSVersion = System.Environment.OSVersion;
-				string text = oSVersion.Version.ToString();
-				string text2;
+				string version = System.Environment.OSVersion.Version.ToString();
+				string os_name;
 				// Only the leading major.minor version text is matched. Any later Windows version
 				// shows "???".
-				if (text.IndexOf("5.1") == 0)
+				if (version.IndexOf("5.1") == 0)
 				{
-					text2 = "Windows XP";
+					os_name = "Windows XP";
 				}
-				else if (text.IndexOf("5.0") == 0)
+				else if (version.IndexOf("5.0") == 0)
 				{
-					text2 = "Windows 2000";
+					os_name = "Windows 2000";
 				}
-				else if (text.IndexOf("4.0") == 0)
+				else if (version.IndexOf("4.0") == 0)
 				{
-					text2 = "Windows NT 4.0";
+					os_name = "Windows NT 4.0";
 				}
-				else if (text.IndexOf("4.9") == 0)
+				else if (version.IndexOf("4.9") == 0)
 				{
-					text2 = "Windows Me";
+					os_name = "Windows Me";
 				}
-				else if (text.IndexOf("4.1") == 0)
+				else if (version.IndexOf("4.1") == 0)
 				{
-					text2 = "Windows 98";
+					os_name = "Windows 98";
 				}
 				else
 				{
-					text2 = "???";
+					os_name = "???";
 				}
-				int num = (int)System.Windows.Forms.MessageBox.Show("このWindowsのバージョンは、" + text2 + " です", "OSバージョン", MessageBoxButtons.OK);
-				this.statusBarPanel1.Text = "このWindowsのバージョンは、" + text2 + " です";
+				System.Windows.Forms.MessageBox.Show("このWindowsのバージョンは、" + os_name + " です", "OSバージョン", MessageBoxButtons.OK);
+				this.statusBarPanel1.Text = "このWindowsのバージョンは、" + os_name + " です";
 			}
 		}
 		
@@ -553,7 +543,7 @@ namespace WindowsApplication5
 			{
 				if (Form1.user_chack == -1)
 				{
-					int num = (int)System.Windows.Forms.MessageBox.Show("ユーザー登録が完了していません", "エラー");
+					System.Windows.Forms.MessageBox.Show("ユーザー登録が完了していません", "エラー");
 				}
 				else
 				{
@@ -568,7 +558,7 @@ namespace WindowsApplication5
 			{
 				if (Form1.user_chack == -1)
 				{
-					int num = (int)System.Windows.Forms.MessageBox.Show("ユーザー登録が完了していません", "エラー");
+					System.Windows.Forms.MessageBox.Show("ユーザー登録が完了していません", "エラー");
 				}
 				else
 				{
@@ -662,8 +652,7 @@ namespace WindowsApplication5
 			else
 			{
 				// toushi is a percentage; for example, 80 gives an opacity of 0.8.
-				double opacity = (double)Form1.toushi / 100.0;
-				this.Opacity = opacity;
+				this.Opacity = Form1.toushi / 100.0;
 				this.menuItem15.Checked = true;
 				this.label_tousi.Image = this.pictureBox_pau.Image;
 			}
@@ -819,15 +808,11 @@ namespace WindowsApplication5
 			else
 			{
 				Form1.MessageBeep(1u);
-				string[] array = new string[7];
-				array[0] = "以下の内容をファイルに保存します？\r\n\r\n　　ユーザー名　";
-				array[1] = Form1.user_name;
-				array[2] = "\r\n\r\n　　ユーザーID　";
-				array[3] = Form1.user_id;
-				array[4] = "\r\n\r\n　　フォント　　";
-				array[5] = Form1.font_name;
-				array[6] = "\r\n\r\n　　現在の背景色　\r\n\r\n　　オプション設定　\r\n\r\n";
-				if (System.Windows.Forms.MessageBox.Show(string.Concat(array), "保存確認", MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.No)
+				string text = "以下の内容をファイルに保存します？\r\n\r\n　　ユーザー名　" + Form1.user_name
+					+ "\r\n\r\n　　ユーザーID　" + Form1.user_id
+					+ "\r\n\r\n　　フォント　　" + Form1.font_name
+					+ "\r\n\r\n　　現在の背景色　\r\n\r\n　　オプション設定　\r\n\r\n";
+				if (System.Windows.Forms.MessageBox.Show(text, "保存確認", MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.No)
 				{
 					return;
 				}
@@ -860,78 +845,63 @@ namespace WindowsApplication5
 			// The file is deleted and rewritten completely. If writing fails after the delete, no
 			// settings file remains.
 			System.IO.File.Delete(files_name);
-			System.DateTime now = System.DateTime.Now;
-			string text = now.ToLongDateString();
-			string text2 = " (";
-			now = System.DateTime.Now;
-			string text3 = text + text2 + now.ToString("dddd") + ")";
-			now = System.DateTime.Now;
-			string text4 = now.ToLongTimeString();
-			string text5 = Form1.title_name + "の設定ファイル\r\n";
-			string text6 = text5;
-			text5 = string.Concat(new string[]
-			{
-				text6,
-				"最終更新日　",
-				text3,
-				" ",
-				text4,
-				"\r\n"
-			});
-			text5 += "\r\n";
-			text5 += "[ユーザー名]\r\n";
-			text5 = text5 + Form1.user_name + "\r\n";
-			text5 += "\r\n";
-			text5 += "[ユーザーID]\r\n";
-			text5 = text5 + Form1.user_id + "\r\n";
-			text5 += "\r\n";
+			string date = System.DateTime.Now.ToLongDateString() + " (" + System.DateTime.Now.ToString("dddd") + ")";
+			string time = System.DateTime.Now.ToLongTimeString();
+			string text = Form1.title_name + "の設定ファイル\r\n" + "最終更新日　" + date + " " + time + "\r\n";
+			text += "\r\n";
+			text += "[ユーザー名]\r\n";
+			text = text + Form1.user_name + "\r\n";
+			text += "\r\n";
+			text += "[ユーザーID]\r\n";
+			text = text + Form1.user_id + "\r\n";
+			text += "\r\n";
 			// The readers depend on the section order and the line order within each section, so
 			// add new fields only at the end of a section's expected layout.
-			text5 += "[オプション設定]\r\n";
-			text5 = text5 + Form1.op_file.ToString() + "\r\n";
-			text5 = text5 + Form1.op_title.ToString() + "\r\n";
-			text5 = text5 + Form1.op_time.ToString() + "\r\n";
-			text5 = text5 + Form1.end_file.ToString() + "\r\n";
-			text5 = text5 + Form1.end_time.ToString() + "\r\n";
-			text5 += "\r\n";
-			text5 += "[背景色の設定]\r\n";
-			text5 = text5 + Form1.color_type.ToString() + "\r\n";
-			text5 = text5 + Form1.color1.ToString() + "\r\n";
-			text5 = text5 + Form1.color2.ToString() + "\r\n";
-			text5 += "\r\n";
-			text5 += "[透過設定]\r\n";
-			text5 = text5 + Form1.tou_chack.ToString() + "\r\n";
-			text5 = text5 + Form1.toushi.ToString() + "\r\n";
-			text5 += "\r\n";
-			text5 += "[カーソルポインター]\r\n";
-			text5 = text5 + Form1.cur_pointer.ToString() + "\r\n";
-			text5 += "\r\n";
-			text5 += "[常に手前に表示する]\r\n";
-			text5 = text5 + this.TopMost.ToString() + "\r\n";
-			text5 += "\r\n";
-			text5 += "[フォントの名前・色・スタイル]\r\n";
-			text5 = text5 + Form1.font_name + "\r\n";
-			text5 = text5 + Form1.font_color + "\r\n";
-			text5 += "\r\n";
-			text5 += "[検索の背景]\r\n";
-			text5 = text5 + Form1.ken_filename + "\r\n";
-			text5 = text5 + Form1.ken_backfile.ToString() + "\r\n";
-			text5 = text5 + Form1.ken_backcolor1.ToString() + "\r\n";
-			text5 = text5 + Form1.ken_backcolor2.ToString() + "\r\n";
-			text5 = text5 + Form1.ken_backtype.ToString() + "\r\n";
-			text5 = text5 + Form1.ken_vir.ToString() + "\r\n";
-			text5 += "\r\n";
-			text5 += "[トレーニングの背景]\r\n";
-			text5 = text5 + Form1.try_filename + "\r\n";
-			text5 = text5 + Form1.try_backfile.ToString() + "\r\n";
-			text5 = text5 + Form1.try_backcolor1.ToString() + "\r\n";
-			text5 = text5 + Form1.try_backcolor2.ToString() + "\r\n";
-			text5 = text5 + Form1.try_backtype.ToString() + "\r\n";
-			text5 = text5 + Form1.try_vir.ToString() + "\r\n";
+			text += "[オプション設定]\r\n";
+			text = text + Form1.op_file.ToString() + "\r\n";
+			text = text + Form1.op_title.ToString() + "\r\n";
+			text = text + Form1.op_time.ToString() + "\r\n";
+			text = text + Form1.end_file.ToString() + "\r\n";
+			text = text + Form1.end_time.ToString() + "\r\n";
+			text += "\r\n";
+			text += "[背景色の設定]\r\n";
+			text = text + Form1.color_type.ToString() + "\r\n";
+			text = text + Form1.color1.ToString() + "\r\n";
+			text = text + Form1.color2.ToString() + "\r\n";
+			text += "\r\n";
+			text += "[透過設定]\r\n";
+			text = text + Form1.tou_chack.ToString() + "\r\n";
+			text = text + Form1.toushi.ToString() + "\r\n";
+			text += "\r\n";
+			text += "[カーソルポインター]\r\n";
+			text = text + Form1.cur_pointer.ToString() + "\r\n";
+			text += "\r\n";
+			text += "[常に手前に表示する]\r\n";
+			text = text + this.TopMost.ToString() + "\r\n";
+			text += "\r\n";
+			text += "[フォントの名前・色・スタイル]\r\n";
+			text = text + Form1.font_name + "\r\n";
+			text = text + Form1.font_color + "\r\n";
+			text += "\r\n";
+			text += "[検索の背景]\r\n";
+			text = text + Form1.ken_filename + "\r\n";
+			text = text + Form1.ken_backfile.ToString() + "\r\n";
+			text = text + Form1.ken_backcolor1.ToString() + "\r\n";
+			text = text + Form1.ken_backcolor2.ToString() + "\r\n";
+			text = text + Form1.ken_backtype.ToString() + "\r\n";
+			text = text + Form1.ken_vir.ToString() + "\r\n";
+			text += "\r\n";
+			text += "[トレーニングの背景]\r\n";
+			text = text + Form1.try_filename + "\r\n";
+			text = text + Form1.try_backfile.ToString() + "\r\n";
+			text = text + Form1.try_backcolor1.ToString() + "\r\n";
+			text = text + Form1.try_backcolor2.ToString() + "\r\n";
+			text = text + Form1.try_backtype.ToString() + "\r\n";
+			text = text + Form1.try_vir.ToString() + "\r\n";
 			// Settings are written in Shift_JIS, so the reader must use the same encoding for the
 			// Japanese headers.
 			System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(files_name, false, System.Text.Encoding.GetEncoding("Shift_JIS"));
-			streamWriter.WriteLine(text5);
+			streamWriter.WriteLine(text);
 			streamWriter.Close();
 		}
 		
@@ -940,24 +910,9 @@ namespace WindowsApplication5
 			// Same layout rule as write_file: the clock reader expects these lines in exactly this
 			// order.
 			System.IO.File.Delete(files_name);
-			string text = Form1.title_name + "の時計の設定ファイル\r\n";
-			System.DateTime now = System.DateTime.Now;
-			string text2 = now.ToLongDateString();
-			string text3 = " (";
-			now = System.DateTime.Now;
-			string text4 = text2 + text3 + now.ToString("dddd") + ")";
-			now = System.DateTime.Now;
-			string text5 = now.ToLongTimeString();
-			string text6 = text;
-			text = string.Concat(new string[]
-			{
-				text6,
-				"最終更新日　",
-				text4,
-				" ",
-				text5,
-				"\r\n"
-			});
+			string date = System.DateTime.Now.ToLongDateString() + " (" + System.DateTime.Now.ToString("dddd") + ")";
+			string time = System.DateTime.Now.ToLongTimeString();
+			string text = Form1.title_name + "の時計の設定ファイル\r\n" + "最終更新日　" + date + " " + time + "\r\n";
 			text += "\r\n";
 			text += "[時計の色の設定]\r\n";
 			text = text + Form1.degital_filename + "\r\n";

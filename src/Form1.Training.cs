@@ -308,7 +308,7 @@ namespace WindowsApplication5
 			// px tall.
 			wy1=cury*1.1;
 			h1=fsize*1.65;
-			System.Drawing.Rectangle rect=new System.Drawing.Rectangle(curx,(int)wy1,(int)fsize,(int)h1);
+			System.Drawing.Rectangle rect=new System.Drawing.Rectangle(curx,(int)wy1,fsize,(int)h1);
 			System.Drawing.Drawing2D.LinearGradientBrush brush =new System.Drawing.Drawing2D.LinearGradientBrush(rect,c1,c2,System.Drawing.Drawing2D.LinearGradientMode.Vertical);
 			cDC.DrawString(printstr,font,brush,(float)curx,(float)cury);
 			cDC.Dispose();font.Dispose();brush.Dispose();
@@ -354,7 +354,7 @@ namespace WindowsApplication5
 			if(tyr_questype==1){
 				string stack;
 				// One star is drawn for each remaining life in ranking mode (tyr_questype 1).
-				stack=new String('★',(int)ranku_life);
+				stack=new String('★',ranku_life);
 				printbrush_string(stack,82,21,"DarkGreen","SeaGreen",8,1);
 				printbrush_string(stack,81,20,"Lime","DarkGreen",8,1);
 			}

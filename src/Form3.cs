@@ -675,8 +675,7 @@ namespace WindowsApplication5
 			else
 			{
 				// toushi is read as a percentage, so a value of 80 gives Opacity 0.8.
-				double opa = Form1.toushi/100.0;;
-				this.Opacity=opa;
+				this.Opacity=Form1.toushi/100.0;
 			}
 
 			try_ini();

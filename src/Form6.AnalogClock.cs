@@ -59,7 +59,7 @@ namespace WindowsApplication5
 
             // This walks the 60 minute positions clockwise from twelve. Angle v is i/60 of a full
             // turn, so i=15 gives π/2, the three o'clock position.
-            for (int i = 0, loopTo = 59; i <= loopTo; i++)
+            for (int i = 0; i <= 59; i++)
             {
                 double v;
                 v = (2 * System.Math.PI * i) / 60;
@@ -107,22 +107,22 @@ namespace WindowsApplication5
                                 // hold at least 12 entries. Entry 0 is drawn at the twelve o'clock
                                 // position. The -15/-13 offset roughly centres 18-point text on
                                 // the computed point.
-                                g.DrawString(Form1.time_countA[(int) (i / 5)], font, br_aka, x2 - 15 + akage, y2 - 13 + akage);
-                                g.DrawString(Form1.time_countA[(int) (i / 5)], font, mojicolor, x2 - 15, y2 - 13);
+                                g.DrawString(Form1.time_countA[i / 5], font, br_aka, x2 - 15 + akage, y2 - 13 + akage);
+                                g.DrawString(Form1.time_countA[i / 5], font, mojicolor, x2 - 15, y2 - 13);
                                 break;
                             }
 
                         case 1:
                             {
-                                g.DrawString(Form1.time_countR[(int) (i / 5)], font, br_aka, x2 - 15 + akage, y2 - 13 + akage);
-                                g.DrawString(Form1.time_countR[(int) (i / 5)], font, mojicolor, x2 - 15, y2 - 13);
+                                g.DrawString(Form1.time_countR[i / 5], font, br_aka, x2 - 15 + akage, y2 - 13 + akage);
+                                g.DrawString(Form1.time_countR[i / 5], font, mojicolor, x2 - 15, y2 - 13);
                                 break;
                             }
 
                         case 2:
                             {
-                                g.DrawString(Form1.time_countK[(int) (i / 5)], font, br_aka, x2 - 15 + akage, y2 - 13 + akage);
-                                g.DrawString(Form1.time_countK[(int) (i / 5)], font, mojicolor, x2 - 15, y2 - 13);
+                                g.DrawString(Form1.time_countK[i / 5], font, br_aka, x2 - 15 + akage, y2 - 13 + akage);
+                                g.DrawString(Form1.time_countK[i / 5], font, mojicolor, x2 - 15, y2 - 13);
                                 break;
                             }
                     }
@@ -269,61 +269,24 @@ namespace WindowsApplication5
             if (this.radioButton_hari1.Checked == true)
             {
                 // 「時」の針
-                System.Drawing.Point[] _hr_pol;
-                _hr_pol = new System.Drawing.Point[5];
                 // Style 1 is a kite: centre, left flank, tip, right flank, back to centre. The
                 // shadow polygon starts at the unshifted centre p2 while its other corners are
                 // offset, so the shadow stays joined to the hub.
-                _hr_pol[0] = p2;
-                _hr_pol[1] = p_hp;
-                _hr_pol[2] = p_h;
-                _hr_pol[3] = p_hm;
-                _hr_pol[4] = p2;
-                hr = _hr_pol;
+                hr = new System.Drawing.Point[] { p2, p_hp, p_h, p_hm, p2 };
                 // The shadow must be filled before the coloured hand in every style, or the grey
                 // would cover the hand.
                 g.FillPolygon(br_aka, hr);
-                _hr_pol = new System.Drawing.Point[5];
-                _hr_pol[0] = p1;
-                _hr_pol[1] = p_hp2;
-                _hr_pol[2] = p_h2;
-                _hr_pol[3] = p_hm2;
-                _hr_pol[4] = p1;
-                hr2 = _hr_pol;
+                hr2 = new System.Drawing.Point[] { p1, p_hp2, p_h2, p_hm2, p1 };
                 g.FillPolygon(hr_br, hr2);
                 // 「分」の針
-                _hr_pol = new System.Drawing.Point[5];
-                _hr_pol[0] = p2;
-                _hr_pol[1] = p_mp;
-                _hr_pol[2] = p_m;
-                _hr_pol[3] = p_mm;
-                _hr_pol[4] = p2;
-                mi = _hr_pol;
+                mi = new System.Drawing.Point[] { p2, p_mp, p_m, p_mm, p2 };
                 g.FillPolygon(br_aka, mi);
-                _hr_pol = new System.Drawing.Point[5];
-                _hr_pol[0] = p1;
-                _hr_pol[1] = p_mp2;
-                _hr_pol[2] = p_m2;
-                _hr_pol[3] = p_mm2;
-                _hr_pol[4] = p1;
-                mi2 = _hr_pol;
+                mi2 = new System.Drawing.Point[] { p1, p_mp2, p_m2, p_mm2, p1 };
                 g.FillPolygon(mi_br, mi2);
                 // 「秒」の針
-                _hr_pol = new System.Drawing.Point[5];
-                _hr_pol[0] = p2;
-                _hr_pol[1] = p_sp;
-                _hr_pol[2] = p_s;
-                _hr_pol[3] = p_sm;
-                _hr_pol[4] = p2;
-                sec = _hr_pol;
+                sec = new System.Drawing.Point[] { p2, p_sp, p_s, p_sm, p2 };
                 g.FillPolygon(br_aka, sec);
-                _hr_pol = new System.Drawing.Point[5];
-                _hr_pol[0] = p1;
-                _hr_pol[1] = p_sp2;
-                _hr_pol[2] = p_s2;
-                _hr_pol[3] = p_sm2;
-                _hr_pol[4] = p1;
-                sec2 = _hr_pol;
+                sec2 = new System.Drawing.Point[] { p1, p_sp2, p_s2, p_sm2, p1 };
                 g.FillPolygon(sec_br, sec2);
             }
 
@@ -369,59 +332,23 @@ namespace WindowsApplication5
                 sec_b2.X = (int) (w_sp2 * System.Math.Sin(v_sm2)) + cent_x;
                 sec_b2.Y = (int) (-w_sp2 * System.Math.Cos(v_sm2)) + cent_y;
                 // 「時」の針
-                System.Drawing.Point[] _hr_pol;
                 // The last point repeats the first. FillPolygon closes the outline on its own, so
                 // the repeat adds no area.
-                _hr_pol = new System.Drawing.Point[4];
-                _hr_pol[0] = hr_b;
-                _hr_pol[1] = hr_a;
-                _hr_pol[2] = hr_c;
-                _hr_pol[3] = hr_b;
-                hr = _hr_pol;
+                hr = new System.Drawing.Point[] { hr_b, hr_a, hr_c, hr_b };
                 g.FillPolygon(br_aka, hr);
-                System.Drawing.Point[] _hr_pol2;
-                _hr_pol2 = new System.Drawing.Point[4];
                 // The front triangle lists its vertices in a different order from the shadow (a2,
                 // d, b2 against b, a, c), but it describes the same triangle without the offset.
-                _hr_pol2[0] = hr_a2;
-                _hr_pol2[1] = hr_d;
-                _hr_pol2[2] = hr_b2;
-                _hr_pol2[3] = hr_a2;
-                hr2 = _hr_pol2;
+                hr2 = new System.Drawing.Point[] { hr_a2, hr_d, hr_b2, hr_a2 };
                 g.FillPolygon(hr_br, hr2);
                 // 「分」の針
-                System.Drawing.Point[] _hr_pol3;
-                _hr_pol3 = new System.Drawing.Point[4];
-                _hr_pol3[0] = mi_b;
-                _hr_pol3[1] = mi_a;
-                _hr_pol3[2] = mi_c;
-                _hr_pol3[3] = mi_b;
-                mi = _hr_pol3;
+                mi = new System.Drawing.Point[] { mi_b, mi_a, mi_c, mi_b };
                 g.FillPolygon(br_aka, mi);
-                System.Drawing.Point[] _hr_pol4;
-                _hr_pol4 = new System.Drawing.Point[4];
-                _hr_pol4[0] = mi_a2;
-                _hr_pol4[1] = mi_d;
-                _hr_pol4[2] = mi_b2;
-                _hr_pol4[3] = mi_a2;
-                mi2 = _hr_pol4;
+                mi2 = new System.Drawing.Point[] { mi_a2, mi_d, mi_b2, mi_a2 };
                 g.FillPolygon(mi_br, mi2);
                 // 「秒」の針
-                System.Drawing.Point[] _hr_pol5;
-                _hr_pol5 = new System.Drawing.Point[4];
-                _hr_pol5[0] = sec_b;
-                _hr_pol5[1] = sec_a;
-                _hr_pol5[2] = sec_c;
-                _hr_pol5[3] = sec_b;
-                sec = _hr_pol5;
+                sec = new System.Drawing.Point[] { sec_b, sec_a, sec_c, sec_b };
                 g.FillPolygon(br_aka, sec);
-                System.Drawing.Point[] _hr_pol6;
-                _hr_pol6 = new System.Drawing.Point[4];
-                _hr_pol6[0] = sec_a2;
-                _hr_pol6[1] = sec_d;
-                _hr_pol6[2] = sec_b2;
-                _hr_pol6[3] = sec_a2;
-                sec2 = _hr_pol6;
+                sec2 = new System.Drawing.Point[] { sec_a2, sec_d, sec_b2, sec_a2 };
                 g.FillPolygon(sec_br, sec2);
             }
 
@@ -450,24 +377,12 @@ namespace WindowsApplication5
                 hr_d2.X = (int) (w_hm2 * System.Math.Sin(v_h)) + cent_x;
                 hr_d2.Y = (int) (-w_hm2 * System.Math.Cos(v_h)) + cent_y;
                 // 「時」の針
-                System.Drawing.Point[] _hr_pol;
-                _hr_pol = new System.Drawing.Point[4];
-                _hr_pol[0] = hr_b;
-                _hr_pol[1] = hr_a;
-                _hr_pol[2] = hr_c;
-                _hr_pol[3] = hr_b;
-                hr = _hr_pol;
+                hr = new System.Drawing.Point[] { hr_b, hr_a, hr_c, hr_b };
                 g.FillPolygon(br_aka, hr);
                 // The shadow shaft starts at the unshifted centre and ends at the offset base
                 // point, as the style-1 shadow polygons do.
                 g.DrawLine(hr_aka_pen, p2, hr_d);
-                System.Drawing.Point[] _hr_pol2;
-                _hr_pol2 = new System.Drawing.Point[4];
-                _hr_pol2[0] = hr_b2;
-                _hr_pol2[1] = hr_a2;
-                _hr_pol2[2] = hr_c2;
-                _hr_pol2[3] = hr_b2;
-                hr2 = _hr_pol2;
+                hr2 = new System.Drawing.Point[] { hr_b2, hr_a2, hr_c2, hr_b2 };
                 g.FillPolygon(hr_br, hr2);
                 g.DrawLine(hr_pen, p1, hr_d2);
                 // 「分」の針
@@ -488,22 +403,10 @@ namespace WindowsApplication5
                 mi_d2.X = (int) (w_mm2 * System.Math.Sin(v_m)) + cent_x;
                 mi_d2.Y = (int) (-w_mm2 * System.Math.Cos(v_m)) + cent_y;
                 // 「分」の針
-                System.Drawing.Point[] _hr_pol3;
-                _hr_pol3 = new System.Drawing.Point[4];
-                _hr_pol3[0] = mi_b;
-                _hr_pol3[1] = mi_a;
-                _hr_pol3[2] = mi_c;
-                _hr_pol3[3] = mi_b;
-                mi = _hr_pol3;
+                mi = new System.Drawing.Point[] { mi_b, mi_a, mi_c, mi_b };
                 g.FillPolygon(br_aka, mi);
                 g.DrawLine(mi_aka_pen, p2, mi_d);
-                System.Drawing.Point[] _hr_pol4;
-                _hr_pol4 = new System.Drawing.Point[4];
-                _hr_pol4[0] = mi_b2;
-                _hr_pol4[1] = mi_a2;
-                _hr_pol4[2] = mi_c2;
-                _hr_pol4[3] = mi_b2;
-                mi2 = _hr_pol4;
+                mi2 = new System.Drawing.Point[] { mi_b2, mi_a2, mi_c2, mi_b2 };
                 g.FillPolygon(mi_br, mi2);
                 g.DrawLine(mi_pen, p1, mi_d2);
                 // 「秒」の針
@@ -524,22 +427,10 @@ namespace WindowsApplication5
                 sec_d2.X = (int) (w_sm2 * System.Math.Sin(v_s)) + cent_x;
                 sec_d2.Y = (int) (-w_sm2 * System.Math.Cos(v_s)) + cent_y;
                 // 「秒」の針
-                System.Drawing.Point[] _hr_pol5;
-                _hr_pol5 = new System.Drawing.Point[4];
-                _hr_pol5[0] = sec_b;
-                _hr_pol5[1] = sec_a;
-                _hr_pol5[2] = sec_c;
-                _hr_pol5[3] = sec_b;
-                sec = _hr_pol5;
+                sec = new System.Drawing.Point[] { sec_b, sec_a, sec_c, sec_b };
                 g.FillPolygon(br_aka, sec);
                 g.DrawLine(sec_aka_pen, p2, sec_d);
-                System.Drawing.Point[] _hr_pol6;
-                _hr_pol6 = new System.Drawing.Point[4];
-                _hr_pol6[0] = sec_b2;
-                _hr_pol6[1] = sec_a2;
-                _hr_pol6[2] = sec_c2;
-                _hr_pol6[3] = sec_b2;
-                sec2 = _hr_pol6;
+                sec2 = new System.Drawing.Point[] { sec_b2, sec_a2, sec_c2, sec_b2 };
                 g.FillPolygon(sec_br, sec2);
                 g.DrawLine(sec_pen, p1, sec_d2);
             }

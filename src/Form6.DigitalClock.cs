@@ -17,7 +17,7 @@ namespace WindowsApplication5
 		{
 			Color c = Color.FromArgb(bcolor1);
 			Color d = Color.FromArgb(bcolor2);
-			Rectangle rect = new Rectangle((int)0, (int)0, (int)pic_w, (int)pic_h);
+			Rectangle rect = new Rectangle(0, 0, pic_w, pic_h);
 			Drawing2D.LinearGradientBrush linBrush1;
 			Drawing2D.LinearGradientBrush linBrush2;
 			Drawing2D.LinearGradientBrush linBrush3;
@@ -60,25 +60,20 @@ namespace WindowsApplication5
 					gPath6 = new Drawing2D.GraphicsPath();
 
 					Point[] pnts = new Point[4];
-					ref Point reft1 = ref pnts[0];
-					reft1 = new Point((int)0, (int)0);
-					ref Point reft2 = ref pnts[1];
-					reft2 = new Point((int)pic_w, (int)0);
-					ref Point reft3 = ref pnts[2];
-					reft3 = new Point((int)pic_w, (int)pic_h);
-					ref Point reft4 = ref pnts[3];
-					reft4 = new Point((int)0, (int)pic_h);
+					pnts[0] = new Point(0, 0);
+					pnts[1] = new Point(pic_w, 0);
+					pnts[2] = new Point(pic_w, pic_h);
+					pnts[3] = new Point(0, pic_h);
 					gPath6.AddLines(pnts);
 					// The path brush's centre colour is left at its default, so only the corners
 					// get the colours set below.
 					pGrBrush6 = new Drawing2D.PathGradientBrush(gPath6);
-					Drawing2D.PathGradientBrush reftpGrBrush6 = pGrBrush6;
 					Color[] colors6 = new Color[4];
 					colors6[0] = c;
 					colors6[1] = c;
 					colors6[2] = c;
 					colors6[3] = c;
-					reftpGrBrush6.SurroundColors = colors6;
+					pGrBrush6.SurroundColors = colors6;
 					grf.FillPath(pGrBrush6, gPath6);
 					pGrBrush6.Dispose();
 					gPath6.Dispose();
@@ -87,28 +82,19 @@ namespace WindowsApplication5
 					gPath7 = new Drawing2D.GraphicsPath();
 
 					Point[] pnts2 = new Point[4];
-					ref Point reft5 = ref pnts2[0];
-					reft5 = new Point((int)0, (int)0);
-					ref Point reft6 = ref pnts2[1];
-					reft6 = new Point((int)pic_w, (int)0);
-					ref Point reft7 = ref pnts2[2];
-					reft7 = new Point((int)pic_w, (int)pic_h);
-					ref Point reft8 = ref pnts2[3];
-					reft8 = new Point((int)0, (int)pic_h);
+					pnts2[0] = new Point(0, 0);
+					pnts2[1] = new Point(pic_w, 0);
+					pnts2[2] = new Point(pic_w, pic_h);
+					pnts2[3] = new Point(0, pic_h);
 					gPath7.AddLines(pnts2);
 					pGrBrush7 = new Drawing2D.PathGradientBrush(gPath7);
-					Drawing2D.PathGradientBrush reftpGrBrush7 = pGrBrush7;
 					Color[] colors7 = new Color[4];
 					// Corner colours go clockwise from top-left: magenta, yellow, red, blue.
-					ref Color reftcolors7 = ref colors7[0];
-					reftcolors7 = Color.Magenta;
-					ref Color reftcolors8 = ref colors7[1];
-					reftcolors8 = Color.Yellow;
-					ref Color reftcolors9 = ref colors7[2];
-					reftcolors9 = Color.Red;
-					ref Color reftcolors10 = ref colors7[3];
-					reftcolors10 = Color.Blue;
-					reftpGrBrush7.SurroundColors = colors7;
+					colors7[0] = Color.Magenta;
+					colors7[1] = Color.Yellow;
+					colors7[2] = Color.Red;
+					colors7[3] = Color.Blue;
+					pGrBrush7.SurroundColors = colors7;
 					grf.FillPath(pGrBrush7, gPath7);
 					pGrBrush7.Dispose();
 					gPath7.Dispose();
@@ -220,8 +206,8 @@ namespace WindowsApplication5
 			date_y = 20;            //日付Y座標
 			time_x = 20;            //時刻X座標
 			time_y = 50;            //時刻Y座標
-			Font fontday = new Font(label_fontday.Text, (int)22, FontStyle.Bold);			
-			Font fonttime = new Font(label_fonttime.Text, (int)45, FontStyle.Bold);
+			Font fontday = new Font(label_fontday.Text, 22, FontStyle.Bold);			
+			Font fonttime = new Font(label_fonttime.Text, 45, FontStyle.Bold);
 
 
 			if (checkBox_dkage.Checked)
@@ -263,7 +249,7 @@ namespace WindowsApplication5
 			double wax = wax0 * 1.25;
 			Color back1 = pictureBox_time1.BackColor;               //時間のグラデーションの左
 			Color back2 = pictureBox_time2.BackColor;               //時間のグラデーションの右
-			Rectangle tirect = new Rectangle((int)0, (int)0, (int)wax, (int)wax);
+			Rectangle tirect = new Rectangle(0, 0, (int)wax, (int)wax);
 			Drawing2D.LinearGradientBrush tibrush = new Drawing2D.LinearGradientBrush(tirect, back1, back2, Drawing2D.LinearGradientMode.Vertical);
 			g.DrawString(strdate, fonttime, tibrush, time_x, time_y);                     //時間のカラー指定を反映
 			tibrush.Dispose();

@@ -50,20 +50,18 @@ namespace WindowsApplication5
             this.pictureBox_degitalcir.Image = new Bitmap(this.pictureBox_degitalcir.Width, this.pictureBox_degitalcir.Height);
             Graphics graphics5 = Graphics.FromImage(this.pictureBox_degitalcir.Image);
             GraphicsPath path = new GraphicsPath();
-            GraphicsPath path2 = path;
             // The path covers the whole box, so the path gradient fills every pixel. Its centre
             // colour comes from the brush's default. Only the edge colours are set.
             points = new Point[4] { new Point(0, 0), new Point(this.pictureBox_degitalcir.Width, 0), new Point(this.pictureBox_degitalcir.Width, this.pictureBox_degitalcir.Height), new Point(0, this.pictureBox_degitalcir.Height) };
-            path2.AddLines(points);
+            path.AddLines(points);
             PathGradientBrush brush7 = new PathGradientBrush(path);
             brush7.SurroundColors = new Color[] { this.pictureBox_degitalbackcolor1.BackColor, this.pictureBox_degitalbackcolor1.BackColor, this.pictureBox_degitalbackcolor1.BackColor };
             graphics5.FillPath(brush7, path);
             this.pictureBox_degitalcor.Image = new Bitmap(this.pictureBox_degitalcor.Width, this.pictureBox_degitalcor.Height);
             Graphics graphics6 = Graphics.FromImage(this.pictureBox_degitalcor.Image);
             GraphicsPath path3 = new GraphicsPath();
-            GraphicsPath path4 = path3;
             points = new Point[4] { new Point(0, 0), new Point(this.pictureBox_degitalcor.Width, 0), new Point(this.pictureBox_degitalcor.Width, this.pictureBox_degitalcor.Height), new Point(0, this.pictureBox_degitalcor.Height) };
-            path4.AddLines(points);
+            path3.AddLines(points);
             PathGradientBrush brush8 = new PathGradientBrush(path3);
             // This swatch uses fixed colours, one for each corner of the path, rather than the
             // user's colours.
@@ -93,9 +91,8 @@ namespace WindowsApplication5
             this.pictureBox_analogcir.Image = new Bitmap(this.pictureBox_analogcir.Width, this.pictureBox_analogcir.Height);
             Graphics graphics11 = Graphics.FromImage(this.pictureBox_analogcir.Image);
             GraphicsPath path5 = new GraphicsPath();
-            GraphicsPath path6 = path5;
             points = new Point[4] { new Point(0, 0), new Point(this.pictureBox_analogcir.Width, 0), new Point(this.pictureBox_analogcir.Width, this.pictureBox_analogcir.Height), new Point(0, this.pictureBox_analogcir.Height) };
-            path6.AddLines(points);
+            path5.AddLines(points);
             PathGradientBrush brush13 = new PathGradientBrush(path5);
             brush13.SurroundColors = new Color[] { this.pictureBox_analogbackcolor1.BackColor, this.pictureBox_analogbackcolor1.BackColor, this.pictureBox_analogbackcolor1.BackColor };
             graphics11.FillPath(brush13, path5);
@@ -159,8 +156,7 @@ namespace WindowsApplication5
                 // tou_chack is non-zero, so toushi is read as a percentage. For example, 80 gives
                 // an opacity of 0.8. A value above 100 or below 0 falls outside the 0.0 to 1.0
                 // range that Opacity uses.
-                double num = (double)((double)Form1.toushi / 100.0);
-                base.Opacity = num;
+                base.Opacity = Form1.toushi / 100.0;
             }
             // Centres the form on the primary screen's working area, so the taskbar is left out.
             // The division is on integers. For example, a working height of 1040 and a form height

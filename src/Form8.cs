@@ -1321,8 +1321,6 @@ namespace WindowsApplication5 {
 		
 			Form1.toushi=int.Parse(textBox1.Text);
 
-			Form1.toushi=int.Parse(textBox1.Text);
-
 			if(Form1.op_title){checkBox_title.Checked = true;} else {checkBox_title.Checked = false;}
 			if(Form1.op_file){checkBox_opfile.Checked = true;} else {checkBox_opfile.Checked = false;}
 			if(Form1.op_time){checkBox_optime.Checked = true;} else {checkBox_optime.Checked = false;}
@@ -1457,8 +1455,7 @@ namespace WindowsApplication5 {
 		/// </summary>
 		private void to_chack(){
 			if(checkBox_to.Checked){
-				double d = hScrollBar1.Value / 100.0 ;
-				this.Opacity = d;
+				this.Opacity = hScrollBar1.Value / 100.0;
 			}else{
 				this.Opacity =1;
 			}
@@ -1494,8 +1491,7 @@ namespace WindowsApplication5 {
 					if(myValue < 20){textBox1.Text="20";hScrollBar1.Value=20;}
 
 					hScrollBar1.Value=int.Parse(textBox1.Text);
-					double d = hScrollBar1.Value / 100.0 ;
-					this.Opacity = d;
+					this.Opacity = hScrollBar1.Value / 100.0;
 					return;
 				}
 				//バックスペース

@@ -221,18 +221,7 @@ namespace WindowsApplication5
 			{
 				// toushi is a percentage. For example, 80 becomes an opacity of 0.8. When
 				// tou_chack is 0, the window is fully opaque.
-				double ta=Form1.toushi;
-				ta=ta/100;
-				this.Opacity = ta;
-			}
-			//透明度
-			if (Form1.tou_chack==0)
-			{this.Opacity = 1.00;}
-			else
-			{
-				double ta=Form1.toushi;
-				ta=ta/100;
-				this.Opacity = ta;
+				this.Opacity = Form1.toushi / 100.0;
 			}
 			// All drawing helpers draw onto this bitmap, so it must exist before box_set and
 			// tensuu_set run.
