@@ -410,7 +410,7 @@ namespace WindowsApplication5
                 // runs once more after the timer is disabled.
                 if (title_time > 440)
                 {
-                    PlaySound("CHIMES.wav", 0, 1);
+                    PlaySound("CHIMES.wav", 0, SND_ASYNC);
                     timer4.Enabled = false;
                 }          
                  title_time += 4;

@@ -1,8 +1,4 @@
-using System;
-using System.Drawing;
-using System.ComponentModel;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 
 namespace WindowsApplication5
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
 
 namespace WindowsApplication5
 {
@@ -32,10 +30,8 @@ namespace WindowsApplication5
         public static int degital_kagesize;
         //<ーーデジタル時計表示枠
 
-        //動作モードによる背景表示の切替
-        //modetype = 0 : 解説アプリ
-        //modetype = 1 : バーチャルデスクトップアプリ
-        //modetype = 2 : スクリーンセーバーアプリ
+        //動作モード（mode_chage で切り替える）
+        //modetype = -1 : タイトル  0 : 検索  1 : トレーニング  2 : 時計  3 : ランキング
         public static int modetype;
         public System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label label3;
@@ -145,7 +141,7 @@ namespace WindowsApplication5
         //地図図の切り替えと環境の変更
         private void map_change()
         {
-            // In screensaver mode the map is never switched or resized.
+            // In clock mode (2) the map is never switched or resized.
             if (modetype == 2) return;
             if (map_type == 0)
             {
@@ -220,7 +216,7 @@ namespace WindowsApplication5
 
         private void pictureBox1_Click(object sender, System.EventArgs e)
         {
-            // Clicking only loads prefecture data in the explanation-app mode.
+            // Clicking only shows prefecture data in search mode (0).
             if (modetype == 0)
                 kendata_set();
         }

@@ -1,12 +1,8 @@
 using System;
 using System.Text;
 using System.IO;
-using System.IO.Ports;
-using System.Drawing;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Media;
 
 namespace WindowsApplication5
 {
@@ -388,12 +384,12 @@ namespace WindowsApplication5
 			switch (secd)
 			{
 			case 1:
-				// The flags value 5 combines SND_ASYNC (1) and SND_MEMORY (4): the sound plays
-				// from the buffer without blocking, and the buffer must stay alive while it plays.
-				Form1.PlaySound(Form1.buffer1, 0, 5);
+				// With SND_MEMORY the sound plays from the buffer, and with SND_ASYNC without
+				// blocking, so the buffer must stay alive while it plays.
+				Form1.PlaySound(Form1.buffer1, 0, SND_ASYNC | SND_MEMORY);
 				break;
 			case 2:
-				Form1.PlaySound(Form1.buffer2, 0, 5);
+				Form1.PlaySound(Form1.buffer2, 0, SND_ASYNC | SND_MEMORY);
 				break;
 			default:
 				Form1.MessageBeep(0u);

@@ -3,10 +3,6 @@ namespace WindowsApplication5
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using System.Text;
-	using System.IO;
-	using System.Media;
-	using Microsoft.VisualBasic;
 
 	/// <summary>
 	/// Form1 の概要の説明です。
@@ -388,22 +384,22 @@ namespace WindowsApplication5
 			if(success>=90){
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-11184641);
 				gr.DrawImage(this.pictureBox_sp1.Image,10,30);
-				PlaySound(exe_path+@"/end1.wav",0,1);
+				PlaySound(exe_path+@"/end1.wav",0,SND_ASYNC);
 			}
 			else if(success>=70){
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-16711808);
 				gr.DrawImage(this.pictureBox_sp2.Image,10,30);
-				PlaySound(exe_path+@"/end2.wav",0,1);
+				PlaySound(exe_path+@"/end2.wav",0,SND_ASYNC);
 			}
 			else if(success>=35){
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-128);
 				gr.DrawImage(this.pictureBox_sp3.Image,10,30);
-				PlaySound(exe_path+@"/end3.wav",0,1);
+				PlaySound(exe_path+@"/end3.wav",0,SND_ASYNC);
 			}
 			else{
 				back_chang(System.Drawing.Graphics.FromImage(pictureBox1.Image),1,pictureBox1.Width,pictureBox1.Height,-1,-32513);
 				gr.DrawImage(this.pictureBox_sp4.Image,10,30);
-				PlaySound(exe_path+@"/end4.wav",0,1);
+				PlaySound(exe_path+@"/end4.wav",0,SND_ASYNC);
 			}
 			printbrush_string(level_name+"のトレーニング",21,2,"Crimson","Brown",13,1);
 			printbrush_string(level_name+"のトレーニング",20,1,"Fuchsia","DarkOrchid",13,1);

@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic;
-using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 

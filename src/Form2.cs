@@ -1,8 +1,3 @@
-using System;
-using System.Drawing;
-using System.ComponentModel;
-using System.Windows.Forms;
-
 namespace WindowsApplication5
 {
 	/// <summary>

@@ -1,7 +1,4 @@
-using System;
-using System.Drawing;
 using System.Runtime.InteropServices;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace WindowsApplication5

@@ -1,7 +1,5 @@
-using System;
 using Microsoft.VisualBasic;
 using System.Drawing;
-using System.Windows.Forms;
 using Drawing2D = System.Drawing.Drawing2D;
 
 namespace WindowsApplication5
@@ -227,17 +225,17 @@ namespace WindowsApplication5
 			switch (strdayofweek)
 			{
 				case "日曜日":
-					SolidBrush sun = new SolidBrush(pictureBox_sun.BackColor);                    //添付、【SOLIBRUSH】を使います
+					SolidBrush sun = new SolidBrush(pictureBox_sun.BackColor);                    //添付、【SolidBrush】を使います
 					g.DrawString(date, fontday, sun, date_x, date_y);                         //日曜の色
 					sun.Dispose();
 					break;
 				case "土曜日":
-					SolidBrush sat = new SolidBrush(pictureBox_sat.BackColor);                    //添付、【SOLIBRUSH】を使います
+					SolidBrush sat = new SolidBrush(pictureBox_sat.BackColor);                    //添付、【SolidBrush】を使います
 					g.DrawString(date, fontday, sat, date_x, date_y);                         //土曜の色
 					sat.Dispose();
 					break;
 				default:
-					SolidBrush week = new SolidBrush(pictureBox_week.BackColor);                     //添付、【SOLIBRUSH】を使います
+					SolidBrush week = new SolidBrush(pictureBox_week.BackColor);                     //添付、【SolidBrush】を使います
 					g.DrawString(date, fontday, week, date_x, date_y);                        //それ以外の色
 					week.Dispose();
 					break;

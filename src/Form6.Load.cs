@@ -1,11 +1,9 @@
 namespace WindowsApplication5
 {
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;
-    using System.Drawing.Printing;
     using System.IO;
     using System.Windows.Forms;
 

@@ -1,16 +1,11 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using System.Text;
 using System.IO;
 
 using Microsoft.VisualBasic;
-using System.Drawing.Imaging;
-using System.Resources;
-using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 namespace WindowsApplication5
