@@ -423,13 +423,13 @@ namespace WindowsApplication5
 			// Parses Font.ToString(), which has the form "[Font: Name=xxx, Size=..."; the text
 			// after the first 12 characters up to the first comma is the face name.
 			Form1.font_name = this.richTextBox1.Font.ToString();
-			int num = Form1.font_name.IndexOf(",");
-			Form1.font_name = Form1.font_name.Substring(12, num - 12);
+			int ind = Form1.font_name.IndexOf(",");
+			Form1.font_name = Form1.font_name.Substring(12, ind - 12);
 			// Parses Color.ToString(), which has the form "Color [Name]"; the text between the 7th
 			// character and ']' is kept. ARGB-only colors keep their "A=..,R=.." text.
 			Form1.font_color = this.richTextBox1.ForeColor.ToString();
-			num = Form1.font_color.IndexOf("]");
-			Form1.font_color = Form1.font_color.Substring(7, num - 7);
+			ind = Form1.font_color.IndexOf("]");
+			Form1.font_color = Form1.font_color.Substring(7, ind - 7);
 		}
 		
 		private void size_set()
